@@ -1,0 +1,134 @@
+using System;
+using Org.Omg.CORBA;
+using Org.Omg.CORBA.Portable;
+using Org.Omg.PortableServer;
+
+namespace Samples.Ejb.Bmp.Robean.Ejb
+{
+  /// <summary>
+  /// Home skeleton. _Invoke maps wire operation names to the abstract home members.
+  /// </summary>
+  [Serializable]
+  public abstract class CustomerTransactionalHomePOA : Org.Omg.PortableServer.Servant, CustomerTransactionalHomeOperations, J2ee.Javax.Ejb.EJBHomeOperations, Org.Omg.CORBA.Portable.InvokeHandler
+  {
+    public abstract Samples.Ejb.Bmp.Robean.Ejb.CustomerTransactional FindByPrimaryKey(string arg0);
+    public abstract void Remove(Org.Omg.CORBA.Any arg0);
+    public abstract J2ee.Javax.Ejb.EJBMetaData EJBMetaData
+    {
+      get;
+    }
+    public abstract void Remove(J2ee.Javax.Ejb.Handle arg0);
+    public abstract J2ee.Javax.Ejb.HomeHandle homeHandle
+    {
+      get;
+    }
+
+    public virtual CustomerTransactionalHome _This()
+    {
+      return CustomerTransactionalHomeHelper.Narrow(_This_Object());
+    }
+    public virtual CustomerTransactionalHome _This(Org.Omg.CORBA.ORB orb)
+    {
+      return CustomerTransactionalHomeHelper.Narrow(_This_Object(orb));
+    }
+    public override string[] _All_Interfaces(Org.Omg.PortableServer.POA poa, byte[] objectId)
+    {
+      return _ids_list;
+    }
+    public Org.Omg.CORBA.Portable.OutputStream _Invoke(string opName, Org.Omg.CORBA.Portable.InputStream _is, Org.Omg.CORBA.Portable.ResponseHandler handler)
+    {
+      // The two remove overloads are told apart by their parameter-type suffix in the wire name.
+      // Unmatched names raise BAD_OPERATION.
+      if (opName.Equals("findByPrimaryKey"))
+        return _Invoke_FindByPrimaryKey(_is, handler);
+      else if (opName.Equals("remove__java_lang_Object"))
+        return _Invoke_Remove__Java_Lang_Object(_is, handler);
+      else if (opName.Equals("_get_EJBMetaData"))
+        return _Invoke__Get_EJBMetaData(_is, handler);
+      else if (opName.Equals("remove__javax_ejb_Handle"))
+        return _Invoke_Remove__Javax_Ejb_Handle(_is, handler);
+      else if (opName.Equals("_get_homeHandle"))
+        return _Invoke__Get_HomeHandle(_is, handler);
+      else
+        throw new Org.Omg.CORBA.BAD_OPERATION(opName);
+    }
+    private Org.Omg.CORBA.Portable.OutputStream _Invoke_FindByPrimaryKey(Org.Omg.CORBA.Portable.InputStream _is, Org.Omg.CORBA.Portable.ResponseHandler handler)
+    {
+      Org.Omg.CORBA.Portable.OutputStream _output;
+      // The key is read as a boxed wide string, so it may be null.
+      string arg0 = Org.Omg.CORBA.WStringValueHelper.Read(_is);
+      try
+      {
+        Samples.Ejb.Bmp.Robean.Ejb.CustomerTransactional __return = FindByPrimaryKey(arg0);
+        // The reply is created only after a successful find. A FinderEx switches to an exception
+        // reply instead.
+        _output = handler.CreateReply();
+        Samples.Ejb.Bmp.Robean.Ejb.CustomerTransactionalHelper.Write(_output, __return);
+      }
+      catch(J2ee.Javax.Ejb.FinderEx ex)
+      {
+        _output = handler.CreateExceptionReply();
+        J2ee.Javax.Ejb.FinderExHelper.Write(_output, ex);
+      }
+      return _output;
+    }
+    private Org.Omg.CORBA.Portable.OutputStream _Invoke_Remove__Java_Lang_Object(Org.Omg.CORBA.Portable.InputStream _is, Org.Omg.CORBA.Portable.ResponseHandler handler)
+    {
+      Org.Omg.CORBA.Portable.OutputStream _output;
+      // The argument is read as a java.lang.Object value held in an Any.
+      Org.Omg.CORBA.Any arg0 = J2ee.Java.Lang.ObjectHelper.Read(_is);
+      try
+      {
+        Remove(arg0);
+        _output = handler.CreateReply();
+      }
+      catch(J2ee.Javax.Ejb.RemoveEx ex)
+      {
+        _output = handler.CreateExceptionReply();
+        J2ee.Javax.Ejb.RemoveExHelper.Write(_output, ex);
+      }
+      return _output;
+    }
+    private Org.Omg.CORBA.Portable.OutputStream _Invoke__Get_EJBMetaData(Org.Omg.CORBA.Portable.InputStream _is, Org.Omg.CORBA.Portable.ResponseHandler handler)
+    {
+      Org.Omg.CORBA.Portable.OutputStream _output;
+      // The getter is evaluated before the reply is created.
+      J2ee.Javax.Ejb.EJBMetaData __return = EJBMetaData;
+      _output = handler.CreateReply();
+      J2ee.Javax.Ejb.EJBMetaDataHelper.Write(_output, __return);
+      return _output;
+    }
+    private Org.Omg.CORBA.Portable.OutputStream _Invoke_Remove__Javax_Ejb_Handle(Org.Omg.CORBA.Portable.InputStream _is, Org.Omg.CORBA.Portable.ResponseHandler handler)
+    {
+      Org.Omg.CORBA.Portable.OutputStream _output;
+      J2ee.Javax.Ejb.Handle arg0 = J2ee.Javax.Ejb.HandleHelper.Read(_is);
+      try
+      {
+        Remove(arg0);
+        _output = handler.CreateReply();
+      }
+      catch(J2ee.Javax.Ejb.RemoveEx ex)
+      {
+        _output = handler.CreateExceptionReply();
+        J2ee.Javax.Ejb.RemoveExHelper.Write(_output, ex);
+      }
+      return _output;
+    }
+    private Org.Omg.CORBA.Portable.OutputStream _Invoke__Get_HomeHandle(Org.Omg.CORBA.Portable.InputStream _is, Org.Omg.CORBA.Portable.ResponseHandler handler)
+    {
+      Org.Omg.CORBA.Portable.OutputStream _output;
+      J2ee.Javax.Ejb.HomeHandle __return = homeHandle;
+      _output = handler.CreateReply();
+      J2ee.Javax.Ejb.HomeHandleHelper.Write(_output, __return);
+      return _output;
+    }
+    /// <summary>
+    /// Repository IDs, most derived first, shared by every object ID.
+    /// </summary>
+    private static string[] _ids_list = new String[]
+    {
+      "RMI:samples.ejb.bmp.robean.ejb.CustomerTransactionalHome:0000000000000000",
+      "RMI:javax.ejb.EJBHome:0000000000000000"
+    };
+  }
+}

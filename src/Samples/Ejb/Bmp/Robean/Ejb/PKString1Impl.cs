@@ -1,0 +1,40 @@
+namespace Samples.Ejb.Bmp.Robean.Ejb
+{
+		/// <summary>
+		/// Concrete PKString1 whose key is held in _PK.
+		/// </summary>
+		public class PKString1Impl : PKString1
+		{
+				private System.String _PK = "";
+				public PKString1Impl()
+				{
+						this._PK = "";
+				}
+				public PKString1Impl(System.String arg0)
+				{
+						this._PK = arg0;
+				}
+				public override System.String PK
+				{
+						get
+						{
+								return _PK;
+						}
+
+				}
+				/// <summary>
+				/// Uses the object's identity hash, so two keys that compare equal by _Equals can
+				/// still hash differently.
+				/// </summary>
+				public override System.Int32 HashCode()
+				{
+						return base.GetHashCode();
+				}
+				public override System.Boolean _Equals(Org.Omg.CORBA.Any arg0)
+				{
+						// Throws MARSHAL if the Any does not hold a PKString1.
+						PKString1 tmp = PKString1Helper.Extract(arg0);
+						return System.String.Equals(this.PK, tmp.PK);
+				}
+		}
+}

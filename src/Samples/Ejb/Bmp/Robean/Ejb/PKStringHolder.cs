@@ -1,0 +1,4 @@
+namespace Samples.Ejb.Bmp.Robean.Ejb {
+    using ORBs;
+    using Org.Omg.CORBA;
+}

@@ -1,0 +1,40 @@
+namespace Samples.Ejb.Bmp.Robean.Ejb
+{
+		/// <summary>
+		/// Concrete PKString; its PK value is held separately from the marshalled member pkString_.
+		/// </summary>
+		public class PKStringImpl : PKString
+		{
+				private System.String _PK = "";
+				public PKStringImpl()
+				{
+						this._PK = "";
+				}
+				public PKStringImpl(System.String arg0)
+				{
+						this._PK = arg0;
+				}
+				public override System.String PK
+				{
+						get
+						{
+								return _PK;
+						}
+
+				}
+				/// <summary>
+				/// Based on identity, not on PK, so it is inconsistent with _Equals.
+				/// </summary>
+				public override System.Int32 HashCode()
+				{
+						return base.GetHashCode();
+				}
+				public override System.Boolean _Equals(Org.Omg.CORBA.Any arg0)
+				{
+						// Throws MARSHAL for an Any of any other type. Equality is ordinal string
+						// equality on PK, and two null keys compare equal.
+						PKString tmp = PKStringHelper.Extract(arg0);
+						return System.String.Equals(this.PK, tmp.PK);
+				}
+		}
+}

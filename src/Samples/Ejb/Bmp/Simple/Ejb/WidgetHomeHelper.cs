@@ -1,0 +1,4 @@
+namespace Samples.Ejb.Bmp.Simple.Ejb {
+    using ORBs;
+    using Org.Omg.CORBA;
+}

@@ -1,0 +1,4 @@
+namespace Samples.Ejb.Stateful.Simple.Ejb {
+    using ORBs;
+    using Org.Omg.CORBA;
+}

@@ -1,0 +1,3 @@
+public abstract partial class _InstructorHomeImplBase
+{
+}
