@@ -48,7 +48,10 @@ namespace Container
 			NamingContextExt naming = NamingContextExtHelper.Narrow(poa.Servant_To_Reference(new OrbRuntime.NamingContextServant()));
 			orb.Register_Initial_Reference("NameService", naming);
 			Deployment d = new Deployment(orb, poa, naming);
-			Bank.Deploy(d);
+			// Each example is a class of this program with a static Deploy(Deployment).
+			foreach (System.Reflection.MethodInfo deploy in typeof(Server).Assembly.GetTypes().OrderBy(t => t.Name)
+				.Select(t => t.GetMethod("Deploy", new[] { typeof(Deployment) })).Where(m => m != null && m.IsStatic))
+				deploy.Invoke(null, new object[] { d });
 			return orb;
 		}
 	}

@@ -286,7 +286,7 @@ namespace OrbRuntime
 			else if (content is string)
 				any._type = WStringValueHelper.Type();
 			else if (content != null)
-				throw new BAD_PARAM("Cannot put a " + content.GetType() + " into an Any");
+				any._type = new TypeCodeImpl(TCKind.tk_any, content.GetType().FullName, content.GetType().Name);
 			return any;
 		}
 
