@@ -17,7 +17,7 @@ namespace Com.Elrevia.Examples.Ejb.Order
 		{
 			//To preload Java classes thus bypassing the class loading from source.
 
-			Hashtable config = new Hashtable();
+			System.Collections.Hashtable config = new System.Collections.Hashtable();
 			// Passed to ORB.Init through the config table, so it must be set before the ORB is
 			// created.
 			config.Add("J2ee.preloadJavaClasses", "true");

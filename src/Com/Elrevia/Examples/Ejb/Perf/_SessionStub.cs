@@ -1,5 +1,4 @@
 using System;
-using J2ee.Com.Elrevia.Examples.Ejb.Perf;
 using J2ee.Java.Lang;
 using J2ee.Javax.Ejb;
 using J2ee.Javax.Ejb.CORBA;
@@ -8,7 +7,6 @@ using Org.Omg.CORBA.Portable;
 
 namespace Com.Elrevia.Examples.Ejb.Perf {
 	using System;
-	using J2ee.Com.Elrevia.Examples.Ejb.Perf;
 	using J2ee.Java.Lang;
 	using J2ee.Javax.Ejb;
 	using J2ee.Javax.Ejb.CORBA;

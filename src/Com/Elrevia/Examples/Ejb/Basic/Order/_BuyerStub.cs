@@ -2,6 +2,7 @@ namespace Com.Elrevia.Examples.Ejb.Basic.Order{
 	using System;
 	using Org.Omg.CORBA;
 	using Org.Omg.CORBA.Portable;
+	using ApplicationException = Org.Omg.CORBA.Portable.ApplicationException;
 
 	/// <summary>Generated from IDL interface </summary>
 
