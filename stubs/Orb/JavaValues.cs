@@ -280,6 +280,18 @@ namespace J2ee.Java.Util
 		public void _Read(InputStream _is) { AnyImpl.ReadList(_is, _keys); AnyImpl.ReadList(_is, _values); }
 		public void _Write(OutputStream os) { AnyImpl.WriteList(os, _keys); AnyImpl.WriteList(os, _values); }
 
+		/// <summary>Equal to another of the same mappings, in any order.</summary>
+		public override bool Equals(object obj)
+		{
+			return obj is Hashtable other && other._keys.Count == _keys.Count
+				&& _keys.Zip(_values, (k, v) => other._keys.IndexOf(k) is int at && at >= 0 && Equals(other._values[at], v)).All(same => same);
+		}
+
+		public override int GetHashCode()
+		{
+			return _keys.Count;
+		}
+
 		public override string ToString()
 		{
 			return "{" + string.Join(", ", _keys.Select((k, i) => k + "=" + _values[i])) + "}";
