@@ -47,3 +47,11 @@ namespace J2ee.Javax.Rmi.CORBA
 	{
 	}
 }
+
+namespace Org.Omg.Components
+{
+	/// <summary>Configures a component after it is created (src/Com/Titan/Cabin names the namespace only in using).</summary>
+	public interface Configurator
+	{
+	}
+}

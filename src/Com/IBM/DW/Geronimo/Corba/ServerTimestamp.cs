@@ -1,0 +1,10 @@
+namespace Com.IBM.DW.Geronimo.Corba
+{
+    /// <summary>
+    /// Joins the bean's own operations with the EJB EJBObject operations, so a single reference serves
+    /// both.
+    /// </summary>
+    public interface ServerTimestamp : ServerTimestampOperations, J2ee.Javax.Ejb.EJBObject, Org.Omg.CORBA.Object, Org.Omg.CORBA.Portable.IDLEntity
+    {
+    }
+}
