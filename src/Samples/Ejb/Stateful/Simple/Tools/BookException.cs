@@ -16,10 +16,20 @@ namespace Samples.Ejb.Stateful.Simple.Tools
 
 		public override void _Read( Org.Omg.CORBA.Portable.InputStream _is )
 		{
+			rmidata1 = _is.Read_Octet();
+			rmidata2 = _is.Read_Octet();
+			_cause = J2ee.Java.Lang.ThrowableHelper.Read( _is );
+			_detailMessage = Org.Omg.CORBA.WStringValueHelper.Read( _is );
+			_stackTrace = Org.Omg.BoxedRMI.J2ee.Java.Lang.seq1_StackTraceElementHelper.Read( _is );
 		}
 
 		public override void _Write( Org.Omg.CORBA.Portable.OutputStream os )
 		{
+			os.Write_Octet( rmidata1 );
+			os.Write_Octet( rmidata2 );
+			J2ee.Java.Lang.ThrowableHelper.Write( os, _cause );
+			Org.Omg.CORBA.WStringValueHelper.Write( os, _detailMessage );
+			Org.Omg.BoxedRMI.J2ee.Java.Lang.seq1_StackTraceElementHelper.Write( os, _stackTrace );
 		}
 
 		public override Org.Omg.CORBA.TypeCode _Type()

@@ -1,0 +1,10 @@
+namespace Samples.Ejb.Stateful.Simple.Ejb
+{
+	/// <summary>
+	/// Joins the bean's own operations with the EJB EJBObject operations, so a single reference serves
+	/// both.
+	/// </summary>
+	public interface Cart : CartOperations, J2ee.Javax.Ejb.EJBObject, Org.Omg.CORBA.Object, Org.Omg.CORBA.Portable.IDLEntity
+	{
+	}
+}

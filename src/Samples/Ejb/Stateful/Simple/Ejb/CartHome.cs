@@ -1,0 +1,10 @@
+namespace Samples.Ejb.Stateful.Simple.Ejb
+{
+	/// <summary>
+	/// Joins the bean's own operations with the EJB EJBHome operations, so a single reference serves
+	/// both.
+	/// </summary>
+	public interface CartHome : CartHomeOperations, J2ee.Javax.Ejb.EJBHome, Org.Omg.CORBA.Object, Org.Omg.CORBA.Portable.IDLEntity
+	{
+	}
+}
