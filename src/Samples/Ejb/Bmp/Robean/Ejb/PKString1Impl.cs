@@ -1,24 +1,23 @@
 namespace Samples.Ejb.Bmp.Robean.Ejb
 {
 		/// <summary>
-		/// Concrete PKString1 whose key is held in _PK.
+		/// Concrete PKString1 whose key is held in the marshalled member pkString1_.
 		/// </summary>
 		public class PKString1Impl : PKString1
 		{
-				private System.String _PK = "";
 				public PKString1Impl()
 				{
-						this._PK = "";
+						this.pkString1_ = "";
 				}
 				public PKString1Impl(System.String arg0)
 				{
-						this._PK = arg0;
+						this.pkString1_ = arg0;
 				}
 				public override System.String PK
 				{
 						get
 						{
-								return _PK;
+								return pkString1_;
 						}
 
 				}

@@ -1,24 +1,23 @@
 namespace Samples.Ejb.Bmp.Robean.Ejb
 {
 		/// <summary>
-		/// Concrete PKString; its PK value is held separately from the marshalled member pkString_.
+		/// Concrete PKString; its PK value is the marshalled member pkString_.
 		/// </summary>
 		public class PKStringImpl : PKString
 		{
-				private System.String _PK = "";
 				public PKStringImpl()
 				{
-						this._PK = "";
+						this.pkString_ = "";
 				}
 				public PKStringImpl(System.String arg0)
 				{
-						this._PK = arg0;
+						this.pkString_ = arg0;
 				}
 				public override System.String PK
 				{
 						get
 						{
-								return _PK;
+								return pkString_;
 						}
 
 				}

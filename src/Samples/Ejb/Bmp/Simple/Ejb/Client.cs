@@ -65,7 +65,7 @@ public class Client
       Console.WriteLine("Msg : " + ex.value.message);
       ex.value.PrintStackTrace();
     }
-    catch (Exception ex)
+    catch (System.Exception ex)
     {
       Console.WriteLine("Msg : " + ex.Message);
       Console.WriteLine(ex.StackTrace);
