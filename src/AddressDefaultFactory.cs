@@ -10,18 +10,18 @@ public class AddressDefaultFactory : AddressValueFactory, ValueFactory {
         /// </summary>
         public System.Object Read_Value(global::Org.Omg.CORBA_2_3.Portable.InputStream _is)
         {
-            J2ee.Com.Elrevia.Examples.Ejb.Perf.Address value = Create();
+            Address value = Create();
             return _is.Read_Value(value);
         }
 
    /// <summary>
    /// Returns an AddressImpl with all fields unset, which Read_Value then populates.
    /// </summary>
-   public J2ee.Com.Elrevia.Examples.Ejb.Perf.Address Create() {
+   public Address Create() {
       return new AddressImpl();
    }
 
-   public J2ee.Com.Elrevia.Examples.Ejb.Perf.Address Create(String street1, String street2, String city, String state, int zip) {
+   public Address Create(String street1, String street2, String city, String state, int zip) {
       return new AddressImpl(street1, street2, city, state, zip);
    }
 }

@@ -4,7 +4,7 @@ using System;
 /// Concrete Address value type; the properties store into J_ fields inherited from the base Address
 /// class.
 /// </summary>
-public class AddressImpl : J2ee.Com.Elrevia.Examples.Ejb.Perf.Address {
+public class AddressImpl : Address {
    /// <summary>
    /// Needed by AddressDefaultFactory.Create, which builds an empty value before unmarshalling.
    /// </summary>

@@ -1,7 +1,7 @@
 /// <summary>
 /// Enrollment links one Student to one Course; its key is EnrollmentPK.
 /// </summary>
-public interface EnrollmentHomeOperations: J2ee.Javax.Ejb.EJBHomeOperations
+public partial interface EnrollmentHomeOperations: J2ee.Javax.Ejb.EJBHomeOperations
 {
     Enrollment Create(Student arg0, Course arg1);
 

@@ -9,7 +9,7 @@ using J2ee.Javax.Ejb;
 ///	Interface EJB 2.0</para>
 /// </summary>
 
-public interface EnrollmentHomeOperations
+public partial interface EnrollmentHomeOperations
 	: EJBHomeOperations
 {
 } // interface EnrollmentHomeOperations

@@ -40,7 +40,7 @@ using Org.Omg.CORBA;
 				StudentHelper.Write(ostream, student);
 			}
 
-			public virtual TypeCode _Type()
+			public virtual Org.Omg.CORBA.TypeCode _Type()
 			{
 				return EnrollmentPKHelper.Type();
 			}

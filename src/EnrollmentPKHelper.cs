@@ -6,7 +6,7 @@ using Org.Omg.CORBA;
 /// </summary>
 public class EnrollmentPKHelper
 {
-  private static TypeCode _tc = null;
+  private static Org.Omg.CORBA.TypeCode _tc = null;
   private static bool _working = false;
   private static string _id = "RMI:EnrollmentPK:E8348A6264FFB8B8:9F183C7069BDFA94";
 
@@ -32,7 +32,7 @@ public class EnrollmentPKHelper
     }
   }
 
-  public static TypeCode Type ()
+  public static Org.Omg.CORBA.TypeCode Type ()
   {
     // Built once under a lock; the second null check stops two threads both building the type
     // code.

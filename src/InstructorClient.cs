@@ -1,7 +1,6 @@
 using System;
 using J2ee;
 using J2ee.Common;
-using J2ee.Com.Elrevia.Examples.Ejb.Perf;
 using J2ee.Java.Util;
 using J2ee.Javax.Ejb;
 using J2ee.Javax.Ejb.CORBA;

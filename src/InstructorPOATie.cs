@@ -74,7 +74,7 @@ public class InstructorPOATie : InstructorPOA
   override public int id { get { return _tie.id;}}
   override public string name { get { return _tie.name;} set {_tie.name = value;}}
   override public string SSNumber { get { return _tie.SSNumber;}}
-  override public J2ee.Com.Elrevia.Examples.Ejb.Perf.Address address { get { return _tie.address;} set {_tie.address = value;}}
+  override public Address address { get { return _tie.address;} set {_tie.address = value;}}
   override public string department { get { return _tie.department;} set {_tie.department = value;}}
   override public float salary { get { return _tie.salary;} set {_tie.salary = value;}}
   override public void Remove() { _tie.Remove();}

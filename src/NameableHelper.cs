@@ -6,7 +6,7 @@ using Org.Omg.CORBA;
 /// </summary>
 public class NameableHelper
 {
-  private static TypeCode _tc = null;
+  private static Org.Omg.CORBA.TypeCode _tc = null;
   private static string _id = "RMI:Nameable:0000000000000000";
 
   public static void Insert (Org.Omg.CORBA.Any a, Nameable t)
@@ -28,7 +28,7 @@ public class NameableHelper
     }
   }
 
-  public static TypeCode Type ()
+  public static Org.Omg.CORBA.TypeCode Type ()
   {
     // Lazily built without a lock; concurrent first calls may each build an equal type code, and
     // the last one stored wins.

@@ -3,7 +3,6 @@ using J2ee.Common;
 using J2ee.Java.Lang;
 using J2ee.Java.Util;
 using J2ee.Javax.Ejb;
-using org.elrevia.examples.ejb.school.composite;
 
 public class SchoolClient
 {
@@ -238,9 +237,8 @@ public class SchoolClient
         Iterator i = student.courses.Iterator();
         while (i.HasNext())
         {
-            // These elements are cast straight to a CORBA object, without the ConvToObject step
-            // that PrintAll uses.
-            Course course = (Course)CourseHelper.Narrow((Org.Omg.CORBA.Object)(object)i.Next());
+            // The elements go through the same ConvToObject step that PrintAll uses.
+            Course course = (Course)CourseHelper.Narrow((Org.Omg.CORBA.Object)(object)J2eeUtil.ConvToObject(i.Next()));
             student.RemoveCourse(course);
         }
         // remove the student
@@ -253,7 +251,7 @@ public class SchoolClient
         Iterator i = studentHome.FindByCourse(course).Iterator();
         while (i.HasNext())
         {
-            Student student = (Student)StudentHelper.Narrow((Org.Omg.CORBA.Object)(object)i.Next());
+            Student student = (Student)StudentHelper.Narrow((Org.Omg.CORBA.Object)(object)J2eeUtil.ConvToObject(i.Next()));
             student.RemoveCourse(course);
         }
         course.Remove();

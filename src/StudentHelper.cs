@@ -6,7 +6,7 @@ using Org.Omg.CORBA;
 /// </summary>
 public class StudentHelper
 {
-  private static TypeCode _tc = null;
+  private static Org.Omg.CORBA.TypeCode _tc = null;
   private static string _id = "RMI:Student:0000000000000000";
 
   public static void Insert (Org.Omg.CORBA.Any a, Student t)
@@ -28,7 +28,7 @@ public class StudentHelper
     }
   }
 
-  public static TypeCode Type ()
+  public static Org.Omg.CORBA.TypeCode Type ()
   {
     // Lazily built without a lock; a race only builds an equal type code twice.
     if (_tc == null)

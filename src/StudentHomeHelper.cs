@@ -6,7 +6,7 @@ using Org.Omg.CORBA;
 /// </summary>
 public class StudentHomeHelper
 {
-  private static TypeCode _tc = null;
+  private static Org.Omg.CORBA.TypeCode _tc = null;
   private static string _id = "RMI:StudentHome:0000000000000000";
 
   public static void Insert (Org.Omg.CORBA.Any a, StudentHome t)
@@ -29,7 +29,7 @@ public class StudentHomeHelper
     }
   }
 
-  public static TypeCode Type ()
+  public static Org.Omg.CORBA.TypeCode Type ()
   {
     // Lazily built without a lock; a race only builds an equal type code twice.
     if (_tc == null)

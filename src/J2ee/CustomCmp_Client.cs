@@ -32,7 +32,7 @@ public class CustomCmp_Client
 
               // The home is registered in the naming service under "account"; a missing binding
               // raises an exception caught below.
-              AccountHome home = J2ee.AccountHomeHelper.Narrow
+              AccountHome home = AccountHomeHelper.Narrow
                 (ncRef.Resolve(ncRef.To_Name("account")));
               Account account;
               // Any failure to find the account, not only a finder error, falls back to creating
@@ -56,7 +56,7 @@ public class CustomCmp_Client
               {
                 // Enumeration elements come back as generic values and must be converted to an
                 // object reference before narrowing to Account.
-                account = J2ee.AccountHelper.Narrow((Org.Omg.CORBA.Object)
+                account = AccountHelper.Narrow((Org.Omg.CORBA.Object)
                   J2eeUtil.ConvToObject(accounts.NextElement()));
                 account.Remove();
               }

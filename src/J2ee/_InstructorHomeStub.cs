@@ -1,7 +1,6 @@
 using System;
 using J2ee.Javax.Ejb;
 
-namespace J2ee {
 
 /// <summary>
 /// Client proxy for the instructor home. Each call loops: a remote call is retried when the ORB
@@ -382,7 +381,6 @@ public class _InstructorHomeStub : Org.Omg.CORBA.Portable.ObjectImpl, Instructor
   /// Passed to _Servant_PreInvoke so a colocated servant is used only if it implements the
   /// instructor operations.
   /// </summary>
-  private static System.Type _opsType = typeof (J2ee.InstructorHomeOperations);
+  private static System.Type _opsType = typeof (InstructorHomeOperations);
 }
 
-}

@@ -1,0 +1,6 @@
+/// <summary>
+/// The dormitory home reference: its create and finder methods with the EJB home operations.
+/// </summary>
+public interface DormitoryHome : DormitoryHomeOperations, J2ee.Javax.Ejb.EJBHome, Org.Omg.CORBA.Object, Org.Omg.CORBA.Portable.IDLEntity
+{
+}
