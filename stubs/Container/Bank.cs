@@ -2,10 +2,8 @@
 // moves money through the account references it is given.
 namespace Container
 {
-	using System.Collections.Generic;
 	using System.Linq;
 	using Com.Elrevia.Examples.Ejb.Bank;
-	using J2ee.Javax.Ejb;
 
 	public static class Bank
 	{
@@ -22,50 +20,33 @@ namespace Container
 	}
 
 	/// <summary>Accounts by owner's name.</summary>
-	public sealed class AccountHomeBean : Home, AccountHomeOperations
+	public sealed class AccountHomeBean : Table<string, AccountBean>, AccountHomeOperations
 	{
-		internal readonly Dictionary<string, AccountBean> Accounts = new Dictionary<string, AccountBean>();
-
 		public AccountHomeBean(Deployment d) : base(d) { }
 
 		public Account Create(string name, float balance)
 		{
-			lock (Accounts)
-			{
-				if (Accounts.ContainsKey(name))
-					throw new CreateEx(new CreateException("An account of " + name + " exists"));
-				AccountBean bean = new AccountBean(this, name, balance);
-				Accounts[name] = bean;
-				return bean.Tie._This(Deployment.Orb);
-			}
+			return Add(name, "An account of " + name, () => new AccountBean(this, name, balance)).Tie._This(Deployment.Orb);
 		}
 
 		public Account FindByPrimaryKey(AccountPK key)
 		{
-			lock (Accounts)
-			{
-				if (key == null || !Accounts.TryGetValue(key.name ?? "", out AccountBean bean))
-					throw new FinderEx(new FinderException("No account of " + key?.name));
-				return bean.Tie._This(Deployment.Orb);
-			}
+			return Find(a => key != null && a.Key == (key.name ?? ""), "account of " + key?.name).Tie._This(Deployment.Orb);
 		}
 
 		public J2ee.Java.Util.Collection FindAccountsLargerThan(float balance)
 		{
-			lock (Accounts)
-				return new OrbRuntime.ElementList(Accounts.Values.Where(a => a.balance > balance).Select(a => a.Reference));
+			return List(rows => rows.Where(a => a.balance > balance));
 		}
 	}
 
-	public sealed class AccountBean : Bean, AccountOperations
+	public sealed class AccountBean : Row<string>, AccountOperations
 	{
-		private readonly string _name;
 		private float _balance;
 		internal readonly AccountPOATie Tie;
 
-		public AccountBean(AccountHomeBean home, string name, float balance) : base(home)
+		public AccountBean(AccountHomeBean home, string name, float balance) : base(home, name)
 		{
-			_name = name;
 			_balance = balance;
 			Tie = Serve(new AccountPOATie(this, home.Deployment.Poa));
 		}
@@ -83,13 +64,6 @@ namespace Container
 		public void Debit(float amount)
 		{
 			lock (this) _balance -= amount;
-		}
-
-		protected override void Removed()
-		{
-			AccountHomeBean home = (AccountHomeBean)Home;
-			lock (home.Accounts)
-				home.Accounts.Remove(_name);
 		}
 	}
 

@@ -1,9 +1,13 @@
 // Stand-in for the application servers' EJB containers: what every bean and home has in common.
 namespace Container
 {
+	using System;
+	using System.Collections.Generic;
 	using System.Linq;
 	using J2ee.Javax.Ejb;
-	using Org.Omg.CORBA;
+	using Any = Org.Omg.CORBA.Any;
+	using NO_IMPLEMENT = Org.Omg.CORBA.NO_IMPLEMENT;
+	using Object = Org.Omg.CORBA.Object;
 	using Org.Omg.PortableServer;
 
 	/// <summary>A home: the EJBHome members no example calls are minimal.</summary>
@@ -72,6 +76,62 @@ namespace Container
 		/// <summary>Deletes the bean's state from its home.</summary>
 		protected virtual void Removed()
 		{
+		}
+	}
+
+	/// <summary>
+	/// A home of beans by key, in creation order: create refuses a key in use (CreateEx), a finder that
+	/// matches nothing raises FinderEx, and removing a bean deletes its row.
+	/// </summary>
+	public abstract class Table<TKey, TBean> : Home where TBean : Row<TKey>
+	{
+		private readonly List<TBean> _rows = new List<TBean>();
+
+		protected Table(Deployment deployment) : base(deployment) { }
+
+		/// <summary>Adds the bean made for the key, unless one has that key; what names it in the CreateEx.</summary>
+		protected TBean Add(TKey key, string what, Func<TBean> make)
+		{
+			lock (_rows)
+			{
+				if (key == null || _rows.Any(r => r.Key.Equals(key)))
+					throw new CreateEx(new CreateException(what + " exists"));
+				TBean row = make();
+				row.Dropped = () => { lock (_rows) _rows.Remove(row); };
+				_rows.Add(row);
+				return row;
+			}
+		}
+
+		/// <summary>The first bean that matches; what names the one sought in the FinderEx.</summary>
+		protected TBean Find(Func<TBean, bool> match, string what)
+		{
+			lock (_rows)
+				return _rows.FirstOrDefault(match) ?? throw new FinderEx(new FinderException("No " + what));
+		}
+
+		/// <summary>The references of the beans a query picks from the rows, sent by value.</summary>
+		protected OrbRuntime.ElementList List(Func<IEnumerable<TBean>, IEnumerable<TBean>> query)
+		{
+			lock (_rows)
+				return new OrbRuntime.ElementList(query(_rows).Select(r => r.Reference).ToList());
+		}
+	}
+
+	/// <summary>A bean stored in a table under its key.</summary>
+	public abstract class Row<TKey> : Bean
+	{
+		public readonly TKey Key;
+		internal Action Dropped;
+
+		protected Row(Home home, TKey key) : base(home)
+		{
+			Key = key;
+		}
+
+		protected override void Removed()
+		{
+			Dropped();
 		}
 	}
 }

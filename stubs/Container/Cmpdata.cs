@@ -2,9 +2,7 @@
 // storing one attribute of every mapped type.
 namespace Container.Cmpdata
 {
-	using System.Collections.Generic;
 	using Com.Elrevia.Examples.Ejb.Cmpdata;
-	using J2ee.Javax.Ejb;
 
 	public static class Cmpdata
 	{
@@ -17,44 +15,28 @@ namespace Container.Cmpdata
 	}
 
 	/// <summary>Data entities by their key's id.</summary>
-	public sealed class DataHomeBean : Home, DataHomeOperations
+	public sealed class DataHomeBean : Table<int, DataBean>, DataHomeOperations
 	{
-		internal readonly Dictionary<int, DataBean> Entities = new Dictionary<int, DataBean>();
-
 		public DataHomeBean(Deployment d) : base(d) { }
 
 		public Data Create(int id)
 		{
-			lock (Entities)
-			{
-				if (Entities.ContainsKey(id))
-					throw new CreateEx(new CreateException("A data entity of key " + id + " exists"));
-				DataBean bean = new DataBean(this, id);
-				Entities[id] = bean;
-				return bean.Tie._This(Deployment.Orb);
-			}
+			return Add(id, "A data entity of key " + id, () => new DataBean(this, id)).Tie._This(Deployment.Orb);
 		}
 
 		public Data FindByPrimaryKey(dataPK key)
 		{
-			lock (Entities)
-			{
-				if (key == null || !Entities.TryGetValue(key.theId, out DataBean bean))
-					throw new FinderEx(new FinderException("No data entity of key " + key?.theId));
-				return bean.Tie._This(Deployment.Orb);
-			}
+			return Find(e => key != null && e.Key == key.theId, "data entity of key " + key?.theId).Tie._This(Deployment.Orb);
 		}
 	}
 
 	/// <summary>One entity: every attribute starts at its Java default and keeps what was last set.</summary>
-	public sealed class DataBean : Bean, DataOperations
+	public sealed class DataBean : Row<int>, DataOperations
 	{
-		private readonly int _id;
 		internal readonly DataPOATie Tie;
 
-		public DataBean(DataHomeBean home, int id) : base(home)
+		public DataBean(DataHomeBean home, int id) : base(home, id)
 		{
-			_id = id;
 			Tie = Serve(new DataPOATie(this, home.Deployment.Poa));
 		}
 
@@ -76,14 +58,7 @@ namespace Container.Cmpdata
 
 		public override Org.Omg.CORBA.Any primaryKey
 		{
-			get { return J2ee.Common.J2eeUtil.ConvToAny(new dataPKImpl(_id)); }
-		}
-
-		protected override void Removed()
-		{
-			DataHomeBean home = (DataHomeBean)Home;
-			lock (home.Entities)
-				home.Entities.Remove(_id);
+			get { return J2ee.Common.J2eeUtil.ConvToAny(new dataPKImpl(Key)); }
 		}
 	}
 }

@@ -2,9 +2,6 @@
 // through the skeletons of namespace J2ee.
 namespace Container.CustomCmp
 {
-	using System.Collections.Generic;
-	using System.Linq;
-	using J2ee.Javax.Ejb;
 
 	public static class CustomCmpExample
 	{
@@ -16,56 +13,35 @@ namespace Container.CustomCmp
 	}
 
 	/// <summary>Accounts by id, in creation order.</summary>
-	public sealed class AccountHomeBean : Home, AccountHomeOperations
+	public sealed class AccountHomeBean : Table<string, AccountBean>, AccountHomeOperations
 	{
-		internal readonly List<AccountBean> Accounts = new List<AccountBean>();
-
 		public AccountHomeBean(Deployment d) : base(d) { }
 
 		public Account Create(string id, float balance)
 		{
-			lock (Accounts)
-			{
-				if (Accounts.Any(a => a.Id == id))
-					throw new CreateEx(new CreateException("The account " + id + " exists"));
-				AccountBean bean = new AccountBean(this, id, balance);
-				Accounts.Add(bean);
-				return AccountHelper.Narrow(bean.Reference);
-			}
+			return AccountHelper.Narrow(Add(id, "The account " + id, () => new AccountBean(this, id, balance)).Reference);
 		}
 
 		public Account FindByPrimaryKey(string id)
 		{
-			lock (Accounts)
-				return AccountHelper.Narrow((Accounts.FirstOrDefault(a => a.Id == id) ?? throw new FinderEx(new FinderException("No account " + id))).Reference);
+			return AccountHelper.Narrow(Find(a => a.Key == id, "account " + id).Reference);
 		}
 
 		/// <summary>Every account, as an enumeration sent by value.</summary>
 		public J2ee.Java.Util.Enumeration FindAllAccounts()
 		{
-			lock (Accounts)
-				return new OrbRuntime.ElementList(Accounts.Select(a => a.Reference).ToList());
+			return List(rows => rows);
 		}
 	}
 
-	public sealed class AccountBean : Bean, AccountOperations
+	public sealed class AccountBean : Row<string>, AccountOperations
 	{
-		public readonly string Id;
-
-		public AccountBean(AccountHomeBean home, string id, float balance) : base(home)
+		public AccountBean(AccountHomeBean home, string id, float balance) : base(home, id)
 		{
-			Id = id;
 			this.balance = balance;
 			Serve(new J2ee.AccountPOATie(this, home.Deployment.Poa));
 		}
 
 		public float balance { get; set; }
-
-		protected override void Removed()
-		{
-			AccountHomeBean home = (AccountHomeBean)Home;
-			lock (home.Accounts)
-				home.Accounts.Remove(this);
-		}
 	}
 }

@@ -2,10 +2,8 @@
 // finders by address and by state.
 namespace Container.Instructor
 {
-	using System.Collections.Generic;
 	using System.Linq;
 	using J2ee.Java.Util;
-	using J2ee.Javax.Ejb;
 
 	public static class InstructorExample
 	{
@@ -18,30 +16,18 @@ namespace Container.Instructor
 	}
 
 	/// <summary>Instructors by id; finders answer in id order.</summary>
-	public sealed class InstructorHomeBean : Home, InstructorHomeOperations
+	public sealed class InstructorHomeBean : Table<int, InstructorBean>, InstructorHomeOperations
 	{
-		internal readonly SortedDictionary<int, InstructorBean> Instructors = new SortedDictionary<int, InstructorBean>();
-
 		public InstructorHomeBean(Deployment d) : base(d) { }
 
 		public global::Instructor Create(int id, string name, string ssNumber, Address address, string department, float salary)
 		{
-			lock (Instructors)
-			{
-				if (Instructors.ContainsKey(id))
-					throw new CreateEx(new CreateException("The instructor " + id + " exists"));
-				return InstructorHelper.Narrow((Instructors[id] = new InstructorBean(this, id, name, ssNumber, address, department, salary)).Reference);
-			}
+			return InstructorHelper.Narrow(Add(id, "The instructor " + id, () => new InstructorBean(this, id, name, ssNumber, address, department, salary)).Reference);
 		}
 
 		public global::Instructor FindByPrimaryKey(int id)
 		{
-			lock (Instructors)
-			{
-				if (!Instructors.TryGetValue(id, out InstructorBean bean))
-					throw new FinderEx(new FinderException("No instructor " + id));
-				return InstructorHelper.Narrow(bean.Reference);
-			}
+			return InstructorHelper.Narrow(Find(i => i.id == id, "instructor " + id).Reference);
 		}
 
 		/// <summary>The instructor behind the reference, looked up by its key, not called back.</summary>
@@ -69,14 +55,13 @@ namespace Container.Instructor
 
 		private Collection Where(System.Func<Address, bool> match)
 		{
-			lock (Instructors)
-				return new OrbRuntime.ElementList(Instructors.Values.Where(i => i.address != null && match(i.address)).Select(i => i.Reference).ToList());
+			return List(rows => rows.Where(i => i.address != null && match(i.address)).OrderBy(i => i.id));
 		}
 	}
 
-	public sealed class InstructorBean : Bean, InstructorOperations
+	public sealed class InstructorBean : Row<int>, InstructorOperations
 	{
-		public InstructorBean(InstructorHomeBean home, int id, string name, string ssNumber, Address address, string department, float salary) : base(home)
+		public InstructorBean(InstructorHomeBean home, int id, string name, string ssNumber, Address address, string department, float salary) : base(home, id)
 		{
 			this.id = id;
 			this.name = name;
@@ -93,12 +78,5 @@ namespace Container.Instructor
 		public Address address { get; set; }
 		public string department { get; set; }
 		public float salary { get; set; }
-
-		protected override void Removed()
-		{
-			InstructorHomeBean home = (InstructorHomeBean)Home;
-			lock (home.Instructors)
-				home.Instructors.Remove(id);
-		}
 	}
 }

@@ -2,10 +2,6 @@
 // where the bean-managed database would be, widget "777" seeded.
 namespace Container.Widget
 {
-	using System;
-	using System.Collections.Generic;
-	using System.Linq;
-	using J2ee.Javax.Ejb;
 	using Samples.Ejb.Bmp.Simple.Ejb;
 
 	public static class Widgets
@@ -20,69 +16,22 @@ namespace Container.Widget
 		}
 	}
 
-	/// <summary>Beans by primary key: create refuses a key in use, a finder that matches nothing raises FinderEx.</summary>
-	public abstract class Table<TBean, TRef> : Home where TBean : Row
+	public sealed class WidgetHomeBean : Table<string, WidgetBean>, WidgetHomeOperations
 	{
-		private readonly Dictionary<string, TBean> _rows = new Dictionary<string, TBean>();
-		private readonly Func<Org.Omg.CORBA.Object, TRef> _narrow;
-
-		protected Table(Deployment d, Func<Org.Omg.CORBA.Object, TRef> narrow) : base(d)
-		{
-			_narrow = narrow;
-		}
-
-		protected TRef Add(string key, Func<TBean> make)
-		{
-			lock (_rows)
-			{
-				if (key == null || _rows.ContainsKey(key))
-					throw new CreateEx(new CreateException("The key " + key + " is in use"));
-				TBean row = _rows[key] = make();
-				row.Dropped = () => { lock (_rows) _rows.Remove(key); };
-				return _narrow(row.Reference);
-			}
-		}
-
-		protected TRef Find(Func<TBean, bool> match, string what)
-		{
-			lock (_rows)
-				return _narrow((_rows.Values.FirstOrDefault(match) ?? throw new FinderEx(new FinderException("No " + what))).Reference);
-		}
-	}
-
-	/// <summary>A bean stored in a table; removing it deletes its row.</summary>
-	public abstract class Row : Bean
-	{
-		internal readonly string Key;
-		internal Action Dropped;
-
-		protected Row(Home home, string key) : base(home)
-		{
-			Key = key;
-		}
-
-		protected override void Removed()
-		{
-			Dropped();
-		}
-	}
-
-	public sealed class WidgetHomeBean : Table<WidgetBean, Widget>, WidgetHomeOperations
-	{
-		public WidgetHomeBean(Deployment d) : base(d, WidgetHelper.Narrow) { }
+		public WidgetHomeBean(Deployment d) : base(d) { }
 
 		public Widget Create(string wid, string desc, double price)
 		{
-			return Add(wid, () => new WidgetBean(this, wid, desc, price));
+			return WidgetHelper.Narrow(Add(wid, "The widget " + wid, () => new WidgetBean(this, wid, desc, price)).Reference);
 		}
 
 		public Widget FindByPrimaryKey(string wid)
 		{
-			return Find(w => w.Key == wid, "widget " + wid);
+			return WidgetHelper.Narrow(Find(w => w.Key == wid, "widget " + wid).Reference);
 		}
 	}
 
-	public sealed class WidgetBean : Row, WidgetOperations
+	public sealed class WidgetBean : Row<string>, WidgetOperations
 	{
 		public WidgetBean(WidgetHomeBean home, string key, string description, double price) : base(home, key)
 		{
@@ -96,27 +45,27 @@ namespace Container.Widget
 	}
 
 	/// <summary>Bins by location, each holding a quantity of one widget.</summary>
-	public sealed class StorageBinHomeBean : Table<StorageBinBean, StorageBin>, StorageBinHomeOperations
+	public sealed class StorageBinHomeBean : Table<string, StorageBinBean>, StorageBinHomeOperations
 	{
-		public StorageBinHomeBean(Deployment d) : base(d, StorageBinHelper.Narrow) { }
+		public StorageBinHomeBean(Deployment d) : base(d) { }
 
 		public StorageBin Create(string widId, string binLocation, int quantity)
 		{
-			return Add(binLocation, () => new StorageBinBean(this, binLocation, widId, quantity));
+			return StorageBinHelper.Narrow(Add(binLocation, "The bin at " + binLocation, () => new StorageBinBean(this, binLocation, widId, quantity)).Reference);
 		}
 
 		public StorageBin FindByPrimaryKey(string binLocation)
 		{
-			return Find(b => b.Key == binLocation, "bin at " + binLocation);
+			return StorageBinHelper.Narrow(Find(b => b.Key == binLocation, "bin at " + binLocation).Reference);
 		}
 
 		public StorageBin FindByWidgetId(string widId)
 		{
-			return Find(b => b.widgetId == widId, "bin of widget " + widId);
+			return StorageBinHelper.Narrow(Find(b => b.widgetId == widId, "bin of widget " + widId).Reference);
 		}
 	}
 
-	public sealed class StorageBinBean : Row, StorageBinOperations
+	public sealed class StorageBinBean : Row<string>, StorageBinOperations
 	{
 		public StorageBinBean(StorageBinHomeBean home, string location, string widgetId, int quantity) : base(home, location)
 		{

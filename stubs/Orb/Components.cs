@@ -130,17 +130,12 @@ namespace Org.Omg.Components
 	{
 		public static string[] Read(InputStream istream)
 		{
-			string[] names = new string[istream.Read_Long()];
-			for (int i = 0; i < names.Length; i++)
-				names[i] = istream.Read_String();
-			return names;
+			return OrbRuntime.Sequences.Read(istream, input => input.Read_String(), false);
 		}
 
 		public static void Write(OutputStream ostream, string[] value)
 		{
-			ostream.Write_Long(value.Length);
-			foreach (string name in value)
-				ostream.Write_String(name);
+			OrbRuntime.Sequences.Write(ostream, value, (os, name) => os.Write_String(name), false);
 		}
 	}
 
@@ -216,17 +211,12 @@ namespace OrbRuntime
 	{
 		public static T[] Read(InputStream istream)
 		{
-			T[] values = new T[istream.Read_Long()];
-			for (int i = 0; i < values.Length; i++)
-				values[i] = CcmValueHelper<T>.Read(istream);
-			return values;
+			return Sequences.Read(istream, CcmValueHelper<T>.Read, false);
 		}
 
 		public static void Write(OutputStream ostream, T[] value)
 		{
-			ostream.Write_Long(value.Length);
-			foreach (T v in value)
-				CcmValueHelper<T>.Write(ostream, v);
+			Sequences.Write(ostream, value, CcmValueHelper<T>.Write, false);
 		}
 	}
 

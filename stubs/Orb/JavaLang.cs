@@ -119,22 +119,12 @@ namespace Org.Omg.BoxedRMI.J2ee.Java.Lang
 	{
 		public static global::J2ee.Java.Lang.StackTraceElement[] Read(InputStream istream)
 		{
-			if (!istream.Read_Boolean())
-				return null;
-			global::J2ee.Java.Lang.StackTraceElement[] elements = new global::J2ee.Java.Lang.StackTraceElement[istream.Read_Long()];
-			for (int i = 0; i < elements.Length; i++)
-				elements[i] = (global::J2ee.Java.Lang.StackTraceElement)((Org.Omg.CORBA_2_3.Portable.InputStream)istream).Read_Value((string)null);
-			return elements;
+			return OrbRuntime.Sequences.Read(istream, input => (global::J2ee.Java.Lang.StackTraceElement)((Org.Omg.CORBA_2_3.Portable.InputStream)input).Read_Value((string)null), true);
 		}
 
 		public static void Write(OutputStream ostream, global::J2ee.Java.Lang.StackTraceElement[] value)
 		{
-			ostream.Write_Boolean(value != null);
-			if (value == null)
-				return;
-			ostream.Write_Long(value.Length);
-			foreach (global::J2ee.Java.Lang.StackTraceElement element in value)
-				((Org.Omg.CORBA_2_3.Portable.OutputStream)ostream).Write_Value(element, null);
+			OrbRuntime.Sequences.Write(ostream, value, (os, element) => ((Org.Omg.CORBA_2_3.Portable.OutputStream)os).Write_Value(element, null), true);
 		}
 	}
 }

@@ -343,22 +343,12 @@ namespace Org.Omg.BoxedRMI
 	{
 		public static byte[] Read(InputStream istream)
 		{
-			if (!istream.Read_Boolean())
-				return null;
-			byte[] bytes = new byte[istream.Read_Long()];
-			for (int i = 0; i < bytes.Length; i++)
-				bytes[i] = istream.Read_Octet();
-			return bytes;
+			return OrbRuntime.Sequences.Read(istream, input => input.Read_Octet(), true);
 		}
 
 		public static void Write(OutputStream ostream, byte[] value)
 		{
-			ostream.Write_Boolean(value != null);
-			if (value == null)
-				return;
-			ostream.Write_Long(value.Length);
-			foreach (byte b in value)
-				ostream.Write_Octet(b);
+			OrbRuntime.Sequences.Write(ostream, value, (os, b) => os.Write_Octet(b), true);
 		}
 	}
 }
@@ -373,22 +363,12 @@ namespace Org.Omg.BoxedRMI.CORBA
 	{
 		public static string[] Read(InputStream istream)
 		{
-			if (!istream.Read_Boolean())
-				return null;
-			string[] strings = new string[istream.Read_Long()];
-			for (int i = 0; i < strings.Length; i++)
-				strings[i] = WStringValueHelper.Read(istream);
-			return strings;
+			return OrbRuntime.Sequences.Read(istream, WStringValueHelper.Read, true);
 		}
 
 		public static void Write(OutputStream ostream, string[] value)
 		{
-			ostream.Write_Boolean(value != null);
-			if (value == null)
-				return;
-			ostream.Write_Long(value.Length);
-			foreach (string s in value)
-				WStringValueHelper.Write(ostream, s);
+			OrbRuntime.Sequences.Write(ostream, value, WStringValueHelper.Write, true);
 		}
 	}
 }

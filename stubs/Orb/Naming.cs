@@ -74,7 +74,6 @@ namespace Org.Omg.CosNaming.NamingContextPackage
 namespace OrbRuntime
 {
 	using System;
-	using ApplicationException = Org.Omg.CORBA.Portable.ApplicationException;
 	using System.Collections.Concurrent;
 	using System.Linq;
 	using Org.Omg.CORBA;
@@ -192,7 +191,7 @@ namespace OrbRuntime
 	}
 
 	/// <summary>The client side of a naming context; calls a context of this process directly.</summary>
-	public sealed class NamingContextStub : ObjectImpl, NamingContextExt
+	public sealed class NamingContextStub : RuntimeStub, NamingContextExt
 	{
 		public override string[] _Ids()
 		{
@@ -208,39 +207,28 @@ namespace OrbRuntime
 			}).ToArray();
 		}
 
-		private T Call<T>(string operation, NameComponent[] n, Action<OutputStream> args, Func<NamingContextOperations, T> local, Func<InputStream, T> result)
+		private static readonly (string, Func<InputStream, System.Exception>)[] _declared =
 		{
-			if (_Is_Local())
-				return local((NamingContextOperations)_Servant_PreInvoke(operation, typeof(NamingContextOperations)).servant);
-			OutputStream os = _Request(operation, true);
-			Names.Write(os, n);
-			args(os);
-			try {
-				return result(_Invoke(os));
-			} catch (ApplicationException ex) {
-				InputStream input = ex.GetInputStream();
-				string id = input.Read_String();
-				string message = input.Read_String();
-				if (id == AlreadyBound.Id)
-					throw new AlreadyBound(message);
-				throw new NotFound(message);
-			}
-		}
+			(NotFound.Id, input => { input.Read_String(); return new NotFound(input.Read_String()); }),
+			(AlreadyBound.Id, input => { input.Read_String(); return new AlreadyBound(input.Read_String()); })
+		};
 
 		public Org.Omg.CORBA.Object Resolve(NameComponent[] n)
 		{
-			return Call("resolve", n, os => { }, ctx => ctx.Resolve(n), input => input.Read_Object());
+			return Call<Org.Omg.CORBA.Object, NamingContextOperations>("resolve", ctx => ctx.Resolve(n), os => Names.Write(os, n),
+				input => input.Read_Object(), _declared);
 		}
 
 		public void Bind(NameComponent[] n, Org.Omg.CORBA.Object obj)
 		{
-			Call<object>("bind", n, os => os.Write_Object(obj), ctx => { ctx.Bind(n, obj); return null; }, input => null);
+			Call<object, NamingContextOperations>("bind", ctx => { ctx.Bind(n, obj); return null; },
+				os => { Names.Write(os, n); os.Write_Object(obj); }, input => null, _declared);
 		}
 
 		public NamingContextExt Bind_New_Context(NameComponent[] n)
 		{
-			return Call("bind_new_context", n, os => { }, ctx => ctx.Bind_New_Context(n),
-				input => NamingContextExtHelper.Narrow(input.Read_Object()));
+			return Call<NamingContextExt, NamingContextOperations>("bind_new_context", ctx => ctx.Bind_New_Context(n), os => Names.Write(os, n),
+				input => NamingContextExtHelper.Narrow(input.Read_Object()), _declared);
 		}
 	}
 }

@@ -50,7 +50,6 @@ namespace OrbRuntime
 		/// <summary>Set on request streams: the reference the request goes to and its operation.</summary>
 		internal RefDelegate Target;
 		internal string Operation;
-		internal byte Status;
 
 		public BufferOutputStream(ORBs.OrbImpl orb)
 		{
@@ -185,6 +184,33 @@ namespace OrbRuntime
 		{
 			((Streamable)instance)._Read(this);
 			return instance;
+		}
+	}
+
+	/// <summary>Arrays on the wire: a null marker where the array may be null, its length, then each element.</summary>
+	internal static class Sequences
+	{
+		public static T[] Read<T>(Org.Omg.CORBA.Portable.InputStream input, Func<Org.Omg.CORBA.Portable.InputStream, T> element, bool nullable)
+		{
+			if (nullable && !input.Read_Boolean())
+				return null;
+			T[] items = new T[input.Read_Long()];
+			for (int i = 0; i < items.Length; i++)
+				items[i] = element(input);
+			return items;
+		}
+
+		public static void Write<T>(Org.Omg.CORBA.Portable.OutputStream os, T[] items, Action<Org.Omg.CORBA.Portable.OutputStream, T> element, bool nullable)
+		{
+			if (nullable)
+			{
+				os.Write_Boolean(items != null);
+				if (items == null)
+					return;
+			}
+			os.Write_Long(items.Length);
+			foreach (T item in items)
+				element(os, item);
 		}
 	}
 
