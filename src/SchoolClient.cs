@@ -45,8 +45,8 @@ public class SchoolClient
                 EnrollmentHomeHelper.Narrow(
                     initialContext.Resolve(
                         initialContext.To_Name("enrollment")));
-            // The transaction current is obtained here but no transaction is begun or rolled back
-            // on it in this method.
+            // The cancellation of Phys-Ed below runs in a transaction on this current, which is
+            // then rolled back.
             Org.Omg.CosTransactions.Current ots =
                 Org.Omg.CosTransactions.CurrentHelper.Narrow(
                     orb.Resolve_Initial_References(
@@ -136,13 +136,14 @@ public class SchoolClient
             RemoveStudent(charlie);
             PrintAll();
 
+            ots.Begin();
             System.Console.WriteLine("\nCancel the course: " + phys_ed.name);
             RemoveCourse(phys_ed);
             PrintAll();
 
-            // Only messages are printed here; nothing is rolled back, so the following listing
-            // shows Phys-Ed only if it was never removed.
+            // The rollback undoes the cancellation, so the following listing shows Phys-Ed again.
             System.Console.WriteLine("Now roll back the transaction...");
+            ots.Rollback();
             System.Console.WriteLine("\nWe should still have the course: " + phys_ed.name);
             PrintAll();
 
@@ -150,8 +151,7 @@ public class SchoolClient
             RemoveStudent(alfred);
             RemoveStudent(brian);
             RemoveCourse(music);
-            // Phys-Ed was already removed above, so this second removal can throw; that would skip
-            // the dormitory removals and the last listing and fall through to the catch blocks.
+            // Phys-Ed is back after the rollback, so it is removed here like the other course.
             RemoveCourse(phys_ed);
             roble.Remove();
             sterne.Remove();

@@ -1,4 +1,5 @@
-// Stand-in for the application servers' EJB containers: what every bean and home has in common.
+// Stand-in for the application servers' EJB containers: what every bean and home has in common,
+// and the undoing of a removal under a transaction that is rolled back.
 namespace Container
 {
 	using System;
@@ -28,7 +29,10 @@ namespace Container
 		public HomeHandle homeHandle { get { return null; } }
 	}
 
-	/// <summary>A bean served through its skeleton's tie; Remove deletes it and deactivates its object.</summary>
+	/// <summary>
+	/// A bean served through its skeleton's tie; Remove deletes it and deactivates its object, which a
+	/// rollback of the transaction it ran under reactivates under the same key.
+	/// </summary>
 	public abstract class Bean : EJBObjectOperations
 	{
 		protected readonly Home Home;
@@ -71,6 +75,21 @@ namespace Container
 		{
 			Removed();
 			Home.Deployment.Poa.Deactivate_Object(_oid);
+			OnRollback(() => Home.Deployment.Poa.Activate_Object_With_Id(_oid, _tie));
+		}
+
+		/// <summary>Under a transaction, registers what its rollback runs to undo a change; outside one, nothing.</summary>
+		public static void OnRollback(Action undo)
+		{
+			OrbRuntime.ServerTransaction.Current?.OnRollback(undo);
+		}
+
+		/// <summary>Deletes a row from its table; a rollback puts it back in its place, under the gate's lock.</summary>
+		public static void DeleteRow<T>(List<T> table, T row, object gate)
+		{
+			int index = table.IndexOf(row);
+			if (table.Remove(row))
+				OnRollback(() => { lock (gate) table.Insert(index, row); });
 		}
 
 		/// <summary>Deletes the bean's state from its home.</summary>
@@ -97,7 +116,7 @@ namespace Container
 				if (key == null || _rows.Any(r => r.Key.Equals(key)))
 					throw new CreateEx(new CreateException(what + " exists"));
 				TBean row = make();
-				row.Dropped = () => { lock (_rows) _rows.Remove(row); };
+				row.Dropped = () => { lock (_rows) Bean.DeleteRow(_rows, row, _rows); };
 				_rows.Add(row);
 				return row;
 			}

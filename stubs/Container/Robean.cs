@@ -117,6 +117,7 @@ namespace Container.Robean
 		protected override void Removed()
 		{
 			lock (_table) _table.Remove(_record.Ssn);
+			OnRollback(() => { lock (_table) _table[_record.Ssn] = _record; });
 		}
 	}
 }

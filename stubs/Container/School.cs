@@ -158,9 +158,12 @@ namespace Container.Campus
 		/// <summary>Students still living here stay, without a dormitory.</summary>
 		protected override void Delete()
 		{
-			Campus.Dormitories.Remove(this);
+			DeleteRow(Campus.Dormitories, this, Campus);
 			foreach (StudentBean student in Campus.Students.Where(s => s.Dormitory == this))
+			{
 				student.Dormitory = null;
+				OnRollback(() => { lock (Campus) student.Dormitory = this; });
+			}
 		}
 	}
 
@@ -233,7 +236,7 @@ namespace Container.Campus
 
 		protected override void Delete()
 		{
-			Campus.Students.Remove(this);
+			DeleteRow(Campus.Students, this, Campus);
 			Campus.Unenroll(e => e.Student == this);
 		}
 	}
@@ -293,7 +296,7 @@ namespace Container.Campus
 
 		protected override void Delete()
 		{
-			Campus.Courses.Remove(this);
+			DeleteRow(Campus.Courses, this, Campus);
 			Campus.Unenroll(e => e.Course == this);
 		}
 	}
@@ -335,7 +338,7 @@ namespace Container.Campus
 
 		protected override void Delete()
 		{
-			Campus.Enrollments.Remove(this);
+			DeleteRow(Campus.Enrollments, this, Campus);
 		}
 	}
 }

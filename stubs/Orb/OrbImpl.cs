@@ -26,6 +26,7 @@ namespace ORBs
 		private readonly ConcurrentDictionary<string, Org.Omg.CORBA.Object> _registered = new ConcurrentDictionary<string, Org.Omg.CORBA.Object>();
 		private readonly ConcurrentDictionary<string, ValueFactory> _factories = new ConcurrentDictionary<string, ValueFactory>();
 		private readonly ConcurrentDictionary<string, ConcurrentBag<Connection>> _idle = new ConcurrentDictionary<string, ConcurrentBag<Connection>>();
+		private readonly ConcurrentDictionary<string, ServerTransaction> _transactions = new ConcurrentDictionary<string, ServerTransaction>();
 		private readonly int _requestedPort;
 		private TcpListener _listener;
 		private PoaImpl _rootPoa;
@@ -83,7 +84,7 @@ namespace ORBs
 			if (name == "TransactionCurrent")
 			{
 				lock (this)
-					return _current ??= new TransactionCurrentImpl();
+					return _current ??= new TransactionCurrentImpl(this);
 			}
 			string location;
 			if (!_initRefs.TryGetValue(name, out location))
@@ -151,7 +152,7 @@ namespace ORBs
 
 		// ---- client side ----
 
-		/// <summary>Sends a request and returns the reply's status and body.</summary>
+		/// <summary>Sends a request, with the id of this ORB's active transaction, and returns the reply's status and body.</summary>
 		internal byte[] Send(Ior target, string operation, byte[] args, out byte status)
 		{
 			string endpoint = target.Host + ":" + target.Port;
@@ -164,6 +165,7 @@ namespace ORBs
 				BufferOutputStream header = new BufferOutputStream(this);
 				header.Write_String(target.Key);
 				header.Write_String(operation);
+				header.Write_String(_current?.Carry(target) ?? "");
 				reply = connection.Call(header.ToArray(), args);
 			} catch (Exception ex) when (ex is IOException || ex is SocketException || ex is ObjectDisposedException) {
 				connection.Dispose();
@@ -207,7 +209,10 @@ namespace ORBs
 			}
 		}
 
-		/// <summary>Runs one request: finds the servant by key, answers _is_a, or hands on to its skeleton.</summary>
+		/// <summary>
+		/// Runs one request: ends a transaction, or finds the servant by key and answers _is_a or hands on
+		/// to its skeleton, under the transaction the request carries.
+		/// </summary>
 		internal byte[] Dispatch(byte[] request)
 		{
 			BufferInputStream input = new BufferInputStream(this, request, 0);
@@ -215,6 +220,15 @@ namespace ORBs
 			try {
 				string key = input.Read_String();
 				string operation = input.Read_String();
+				string transaction = input.Read_String();
+				if (operation == "_commit" || operation == "_rollback")
+				{
+					if (_transactions.TryRemove(input.Read_String(), out ServerTransaction ended) && operation == "_rollback")
+						ended.Rollback();
+					reply = new BufferOutputStream(this);
+					reply.Write_Octet(StatusOk);
+					return reply.ToArray();
+				}
 				Org.Omg.PortableServer.Servant servant = RootPoa.Find(key);
 				if (servant == null && _registered.TryGetValue(key, out Org.Omg.CORBA.Object alias) && alias is ObjectImpl impl)
 					servant = RootPoa.Find(RefDelegate.IorOf(impl).Key);
@@ -230,7 +244,12 @@ namespace ORBs
 				else
 				{
 					ReplyHandler handler = new ReplyHandler(this);
-					reply = (BufferOutputStream)((InvokeHandler)servant)._Invoke(operation, input, handler);
+					ServerTransaction.Current = transaction == "" ? null : _transactions.GetOrAdd(transaction, _ => new ServerTransaction());
+					try {
+						reply = (BufferOutputStream)((InvokeHandler)servant)._Invoke(operation, input, handler);
+					} finally {
+						ServerTransaction.Current = null;
+					}
 				}
 			} catch (Exception ex) {
 				SystemException system = ex as SystemException ?? new UNKNOWN(ex.GetType().FullName + ": " + ex.Message);

@@ -13,12 +13,11 @@ namespace BackEnd.Tests
 			_container = container;
 		}
 
-		/// <summary>Every listing, then the OBJECT_NOT_EXIST the client reaches by reading the course it removed.</summary>
+		/// <summary>Every listing, the cancellation of Phys-Ed rolled back, then everything removed, so a second run prints the same.</summary>
 		[Fact]
-		public void SchoolClientListsEachStepUntilItReadsTheRemovedCourse()
+		public void SchoolClientRollsBackTheCancellationAndRemovesEverything()
 		{
-			string output = _container.Run("SchoolClient");
-			string listings = @"
+			string transcript = @"
 Create some dormitories
 
 Create some students
@@ -125,10 +124,31 @@ Course:    Xylophone Playing \tStudents:  [Alfred]
  [Brian]
 
 Now roll back the transaction...
+
+We should still have the course: Yoyo Technique
+Dormitory: Roble \t\tStudents: 
+Dormitory: Sterne \t\tStudents:  [Brian]
+
+Dormitory: Toyon \t\tStudents:  [Alfred]
+
+Student:   Alfred \t\tCourses:   [Xylophone Playing]
+ [Yoyo Technique]
+
+Student:   Brian \t\tCourses:   [Xylophone Playing]
+
+Course:    Xylophone Playing \tStudents:  [Alfred]
+ [Brian]
+
+Course:    Yoyo Technique \tStudents:  [Alfred]
+
+
+Finally, remove everything...
+There are no Dormitories
+There are no Students
+There are no Courses
 ".Replace(@"\t", "\t");
-			Assert.StartsWith(listings, output);
-			Assert.Matches(@"^A CORBA System exception has been intercepted\nMsg : No object has the key \S+\n(.*\n)*\s+at _CourseStub\.get_name\(\)",
-				output.Substring(listings.Length));
+			Assert.Equal(transcript, _container.Run("SchoolClient"));
+			Assert.Equal(transcript, _container.Run("SchoolClient"));
 		}
 
 		[Fact]
