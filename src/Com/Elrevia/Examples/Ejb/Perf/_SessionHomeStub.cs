@@ -124,9 +124,10 @@ namespace Com.Elrevia.Examples.Ejb.Perf {
         		  EJBHomeOperations _self = (EJBHomeOperations) _so.servant;
         		  try
         		  {
-        				 // No return here, so a void local call falls through into the while loop
-        				 // again; the remote branch returns explicitly.
+        				 // A void local call returns explicitly here, as the remote branch does, so
+        				 // the while loop does not run again.
         				 _self.Remove(arg0);
+        				 return;
         		  }
         		  finally
         		  {
@@ -220,9 +221,10 @@ namespace Com.Elrevia.Examples.Ejb.Perf {
         		  EJBHomeOperations _self = (EJBHomeOperations) _so.servant;
         		  try
         		  {
-        				 // Same as above: with no return after the local call, the loop repeats
-        				 // the removal.
+        				 // Same as above: returning after the local call keeps the loop from
+        				 // repeating the removal.
         				 _self.Remove(arg0);
+        				 return;
         		  }
         		  finally
         		  {
