@@ -69,9 +69,10 @@ namespace Com.Elrevia.Examples.Ejb.Perf {
         		  SessionOperations _self = (SessionOperations) _so.servant;
         		  try
         		  {
-        				 // A void local call has no return, so control goes back to the top of the
-        				 // loop and calls again.
+        				 // A void local call has no result, so control returns once it
+        				 // completes.
         				 _self.Create(arg0,arg1);
+        				 return;
         		  }
         		  finally
         		  {
@@ -118,8 +119,9 @@ namespace Com.Elrevia.Examples.Ejb.Perf {
         		  SessionOperations _self = (SessionOperations) _so.servant;
         		  try
         		  {
-        				 // With no return after this local call, the loop runs the removal again.
+        				 // Return after this local call so the removal runs once.
         				 _self.Remove(arg0,arg1);
+        				 return;
         		  }
         		  finally
         		  {
@@ -162,8 +164,9 @@ namespace Com.Elrevia.Examples.Ejb.Perf {
         		  SessionOperations _self = (SessionOperations) _so.servant;
         		  try
         		  {
-        				 // The local void call does not return, so the loop runs it again.
+        				 // The local void call has no result, so return once it completes.
         				 _self.Read(arg0);
+        				 return;
         		  }
         		  finally
         		  {
@@ -206,8 +209,9 @@ namespace Com.Elrevia.Examples.Ejb.Perf {
         		  SessionOperations _self = (SessionOperations) _so.servant;
         		  try
         		  {
-        				 // The local void call does not return, so the loop runs it again.
+        				 // The local void call has no result, so return once it completes.
         				 _self.Read(arg0,arg1);
+        				 return;
         		  }
         		  finally
         		  {
@@ -249,8 +253,9 @@ namespace Com.Elrevia.Examples.Ejb.Perf {
         		  SessionOperations _self = (SessionOperations) _so.servant;
         		  try
         		  {
-        				 // The local void call does not return, so the loop runs it again.
+        				 // The local void call has no result, so return once it completes.
         				 _self.Write(arg0);
+        				 return;
         		  }
         		  finally
         		  {
@@ -293,8 +298,9 @@ namespace Com.Elrevia.Examples.Ejb.Perf {
         		  SessionOperations _self = (SessionOperations) _so.servant;
         		  try
         		  {
-        				 // The local void call does not return, so the loop runs it again.
+        				 // The local void call has no result, so return once it completes.
         				 _self.Write(arg0,arg1);
+        				 return;
         		  }
         		  finally
         		  {
@@ -338,8 +344,9 @@ namespace Com.Elrevia.Examples.Ejb.Perf {
         		  EJBObjectOperations _self = (EJBObjectOperations) _so.servant;
         		  try
         		  {
-        				 // With no return here, the local branch repeats the removal.
+        				 // Return here so the local branch runs the removal once.
         				 _self.Remove();
+        				 return;
         		  }
         		  finally
         		  {
