@@ -100,6 +100,7 @@ namespace Org.Omg.CORBA
 		public abstract object Extract_Value();
 		public abstract Portable.OutputStream Create_Output_Stream();
 		public abstract Portable.InputStream Create_Input_Stream();
+		public abstract void Read_Value(Portable.InputStream input, TypeCode tc);
 	}
 
 	public class StructMember

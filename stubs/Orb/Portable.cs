@@ -176,6 +176,7 @@ namespace Org.Omg.CORBA.Portable
 		public abstract void Write_String(string value);
 		public abstract void Write_WChar(char value);
 		public abstract void Write_Object(Org.Omg.CORBA.Object value);
+		public abstract InputStream Create_Input_Stream();
 	}
 }
 

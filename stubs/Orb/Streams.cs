@@ -63,6 +63,11 @@ namespace OrbRuntime
 			return _buffer.ToArray();
 		}
 
+		public override Org.Omg.CORBA.Portable.InputStream Create_Input_Stream()
+		{
+			return new BufferInputStream(Orb, ToArray(), 0);
+		}
+
 		public override void Write_Boolean(bool value) { _out.Write(value); }
 		public override void Write_Double(double value) { _out.Write(value); }
 		public override void Write_Float(float value) { _out.Write(value); }
@@ -112,6 +117,12 @@ namespace OrbRuntime
 		{
 			Orb = orb;
 			_in = new BinaryReader(new MemoryStream(data, offset, data.Length - offset), Encoding.UTF8);
+		}
+
+		/// <summary>The bytes not read yet.</summary>
+		internal byte[] Rest()
+		{
+			return _in.ReadBytes((int)(_in.BaseStream.Length - _in.BaseStream.Position));
 		}
 
 		internal long Position
@@ -295,9 +306,19 @@ namespace OrbRuntime
 			return new BufferOutputStream((ORBs.OrbImpl)ORB.Init());
 		}
 
+		/// <summary>Reads back the marshalled content that Read_Value stored.</summary>
 		public override Org.Omg.CORBA.Portable.InputStream Create_Input_Stream()
 		{
-			throw new NO_IMPLEMENT("Create_Input_Stream");
+			if (!(_content is byte[] data))
+				throw new NO_IMPLEMENT("Create_Input_Stream");
+			return new BufferInputStream((ORBs.OrbImpl)ORB.Init(), data, 0);
+		}
+
+		/// <summary>Keeps the rest of the stream as the marshalled content of the given type.</summary>
+		public override void Read_Value(Org.Omg.CORBA.Portable.InputStream input, TypeCode tc)
+		{
+			_content = ((BufferInputStream)input).Rest();
+			_type = tc;
 		}
 
 		/// <summary>An Any for any content: a reference, a value, a string or nothing.</summary>
