@@ -34,15 +34,14 @@ public sealed class CreditCardExpiredExceptionImpl : CreditCardExpiredException 
 	public override J2ee.Java.Lang.Throwable InitCause(J2ee.Java.Lang.Throwable arg0)
 	{
 		_cause = arg0;
-		// Returns the cause just stored, not this exception, so chained calls continue on the
-		// cause.
-		return cause;
+		// Returns this exception, so chained calls continue on it.
+		return this;
 	}
 
 	public override J2ee.Java.Lang.Throwable FillInStackTrace()
 	{
-		// Records no trace; it only returns the current cause, which may be null.
-		return cause;
+		// Records no trace; it only returns this exception.
+		return this;
 	}
 
 	public override J2ee.Java.Lang.StackTraceElement[] stackTrace
