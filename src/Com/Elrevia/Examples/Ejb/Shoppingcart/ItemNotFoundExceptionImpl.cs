@@ -34,8 +34,8 @@ public sealed class ItemNotFoundExceptionImpl : ItemNotFoundException {
 	public override J2ee.Java.Lang.Throwable InitCause(J2ee.Java.Lang.Throwable arg0)
 	{
 		_cause = arg0;
-		// Returns the stored cause rather than this exception.
-		return cause;
+		// Returns this exception so that calls can be chained.
+		return this;
 	}
 
 	public override J2ee.Java.Lang.Throwable FillInStackTrace()
