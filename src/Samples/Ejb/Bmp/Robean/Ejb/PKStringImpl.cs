@@ -22,11 +22,11 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 
 				}
 				/// <summary>
-				/// Based on identity, not on PK, so it is inconsistent with _Equals.
+				/// Based on PK, consistent with _Equals.
 				/// </summary>
 				public override System.Int32 HashCode()
 				{
-						return base.GetHashCode();
+						return this.PK == null ? 0 : this.PK.GetHashCode();
 				}
 				public override System.Boolean _Equals(Org.Omg.CORBA.Any arg0)
 				{
