@@ -15,7 +15,9 @@ namespace Com.Elrevia.Examples.Ejb.Shoppingcart {
       {
           // The TypeCode is set before the body is written.
           a.Type(Type());
-          Write(a.Create_Output_Stream(), t);
+          Org.Omg.CORBA.Portable.OutputStream _out = a.Create_Output_Stream();
+          Write(_out, t);
+          a.Read_Value(_out.Create_Input_Stream(), Type());
       }
  
       /**

@@ -8,7 +8,9 @@ namespace Samples.Ejb.Stateful.Simple.Tools
 		public static void Insert( Org.Omg.CORBA.Any a, BookEx t )
 		{
 			a.Type( Type() );
-			Write( a.Create_Output_Stream() ,t );
+			Org.Omg.CORBA.Portable.OutputStream _out = a.Create_Output_Stream();
+			Write( _out ,t );
+			a.Read_Value( _out.Create_Input_Stream(), Type() );
 		}
 
 		public static BookEx Extract( Org.Omg.CORBA.Any a )
