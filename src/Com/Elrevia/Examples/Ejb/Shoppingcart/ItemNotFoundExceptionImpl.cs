@@ -40,8 +40,8 @@ public sealed class ItemNotFoundExceptionImpl : ItemNotFoundException {
 
 	public override J2ee.Java.Lang.Throwable FillInStackTrace()
 	{
-		// Captures no trace; it returns the cause unchanged.
-		return cause;
+		// Captures no trace; it returns this exception.
+		return this;
 	}
 
 	public override J2ee.Java.Lang.StackTraceElement[] stackTrace

@@ -34,14 +34,14 @@ public sealed class PurchaseProblemExceptionImpl : PurchaseProblemException {
 	public override J2ee.Java.Lang.Throwable InitCause(J2ee.Java.Lang.Throwable arg0)
 	{
 		_cause = arg0;
-		// Returns the stored cause, not this exception.
-		return cause;
+		// Returns this exception, so chained calls continue on it.
+		return this;
 	}
 
 	public override J2ee.Java.Lang.Throwable FillInStackTrace()
 	{
-		// No trace is captured; the current cause is returned.
-		return cause;
+		// No trace is captured; this exception is returned.
+		return this;
 	}
 
 	public override J2ee.Java.Lang.StackTraceElement[] stackTrace

@@ -28,15 +28,15 @@ namespace Samples.Ejb.Stateful.Simple.Tools
 		public override J2ee.Java.Lang.Throwable InitCause( J2ee.Java.Lang.Throwable arg0 )
 		{
 			_cause = arg0;
-			return cause;
+			return this;
 		}
 
 		/// <summary>
-		/// Captures no trace; it returns the cause unchanged.
+		/// Captures no trace; it returns this exception.
 		/// </summary>
 		public override J2ee.Java.Lang.Throwable FillInStackTrace()
 		{
-			return cause;
+			return this;
 		}
 
 		public override J2ee.Java.Lang.StackTraceElement[] stackTrace
