@@ -22,12 +22,11 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 
 				}
 				/// <summary>
-				/// Uses the object's identity hash, so two keys that compare equal by _Equals can
-				/// still hash differently.
+				/// Based on PK, consistent with _Equals.
 				/// </summary>
 				public override System.Int32 HashCode()
 				{
-						return base.GetHashCode();
+						return this.PK == null ? 0 : this.PK.GetHashCode();
 				}
 				public override System.Boolean _Equals(Org.Omg.CORBA.Any arg0)
 				{
