@@ -189,7 +189,7 @@ public class SchoolClient
             // Finder results arrive as wrapped values; ConvToObject yields a CORBA object that can
             // be narrowed to the bean interface.
             Dormitory dorm = (Dormitory)DormitoryHelper.Narrow(
-                (Org.Omg.CORBA.Object)(object)J2eeUtil.ConvToObject(e.Next()));
+                (Org.Omg.CORBA.Object)J2eeUtil.ConvToObject(e.Next()));
             System.Console.Write("Dormitory: " + dorm.name + " \t\tStudents: ");
             PrintNameables(dorm.students);
         }
@@ -197,8 +197,8 @@ public class SchoolClient
         if (!e.HasNext()) System.Console.WriteLine("There are no Students");
         while (e.HasNext())
         {
-            Student stud = (Student)StudentHelper.Narrow(
-                (Org.Omg.CORBA.Object)(object)J2eeUtil.ConvToObject(e.Next()));
+            Student stud = StudentHelper.Narrow(
+                (Org.Omg.CORBA.Object)J2eeUtil.ConvToObject(e.Next()));
             System.Console.Write("Student:   " + stud.name + " \t\tCourses:  ");
             PrintNameables(stud.courses);
         }
@@ -206,8 +206,8 @@ public class SchoolClient
         if (!e.HasNext()) System.Console.WriteLine("There are no Courses");
         while (e.HasNext())
         {
-            Course course = (Course)CourseHelper.Narrow(
-                (Org.Omg.CORBA.Object)(object)J2eeUtil.ConvToObject(e.Next()));
+            Course course = CourseHelper.Narrow(
+                (Org.Omg.CORBA.Object)J2eeUtil.ConvToObject(e.Next()));
             System.Console.Write("Course:    " + course.name + " \tStudents: ");
             PrintNameables(course.students);
         }
@@ -225,7 +225,7 @@ public class SchoolClient
             // Narrowing to Nameable lets one routine print dormitories, students and courses
             // alike.
             Nameable n = NameableHelper.Narrow(
-                (Org.Omg.CORBA.Object)(object)J2eeUtil.ConvToObject(i.Next()));
+                (Org.Omg.CORBA.Object)J2eeUtil.ConvToObject(i.Next()));
             System.Console.WriteLine(" [" + n.name + "]");
         }
         System.Console.WriteLine();
@@ -238,7 +238,7 @@ public class SchoolClient
         while (i.HasNext())
         {
             // The elements go through the same ConvToObject step that PrintAll uses.
-            Course course = (Course)CourseHelper.Narrow((Org.Omg.CORBA.Object)(object)J2eeUtil.ConvToObject(i.Next()));
+            Course course = CourseHelper.Narrow((Org.Omg.CORBA.Object)J2eeUtil.ConvToObject(i.Next()));
             student.RemoveCourse(course);
         }
         // remove the student
@@ -251,7 +251,7 @@ public class SchoolClient
         Iterator i = studentHome.FindByCourse(course).Iterator();
         while (i.HasNext())
         {
-            Student student = (Student)StudentHelper.Narrow((Org.Omg.CORBA.Object)(object)J2eeUtil.ConvToObject(i.Next()));
+            Student student = StudentHelper.Narrow((Org.Omg.CORBA.Object)J2eeUtil.ConvToObject(i.Next()));
             student.RemoveCourse(course);
         }
         course.Remove();

@@ -381,7 +381,7 @@ public class StudentHomePOATie : StudentHomePOA
 	{
 		// The cast to object forces a reference check so any overloaded comparison on POA is not
 		// used.
-		if ((object)_poa != null) return _poa; 
+		if (_poa != null) return _poa; 
 		return base._Default_POA();
 	}
 

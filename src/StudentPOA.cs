@@ -307,7 +307,7 @@ public class StudentPOATie : StudentPOA
 	{
 		// Reference comparison through object, so a null stored POA falls back to the base
 		// default.
-		if ((object)_poa != null) return _poa; 
+		if (_poa != null) return _poa; 
 		return base._Default_POA();
 	}
 

@@ -66,7 +66,7 @@ namespace Samples.Ejb.Stateless.Simple.Ejb
 		{
 			if( obj == null )
 				return null;
-			else if( ( (object) obj ) is Greeter )
+			else if( obj is Greeter )
 				return (Greeter) obj;
 			else if ( obj._Is_A( Id() ) )
 			{
@@ -85,7 +85,7 @@ namespace Samples.Ejb.Stateless.Simple.Ejb
 			if( obj == null )
 				return null;
 
-			if ( ( (object) obj ) is Greeter )
+			if ( obj is Greeter )
 				return (Greeter) obj;
 			_GreeterStub stub = new _GreeterStub();
 			stub._Set_Delegate( ( (Org.Omg.CORBA.Portable.ObjectImpl) obj )._Get_Delegate() );

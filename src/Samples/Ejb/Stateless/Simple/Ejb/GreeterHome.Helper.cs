@@ -63,7 +63,7 @@ namespace Samples.Ejb.Stateless.Simple.Ejb
 		{
 			if( obj == null )
 				return null;
-			else if( ( (object) obj ) is GreeterHome )
+			else if( obj is GreeterHome )
 				return (GreeterHome) obj;
 			else if ( obj._Is_A( Id() ) )
 			{
@@ -82,7 +82,7 @@ namespace Samples.Ejb.Stateless.Simple.Ejb
 			if( obj == null )
 				return null;
 
-			if ( ( (object) obj ) is GreeterHome )
+			if ( obj is GreeterHome )
 				return (GreeterHome) obj;
 			_GreeterHomeStub stub = new _GreeterHomeStub();
 			stub._Set_Delegate( ( (Org.Omg.CORBA.Portable.ObjectImpl) obj )._Get_Delegate() );

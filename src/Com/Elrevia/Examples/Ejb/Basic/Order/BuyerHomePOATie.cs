@@ -52,7 +52,7 @@ namespace Com.Elrevia.Examples.Ejb.Basic.Order
 		{
 			// The cast to object forces a reference comparison, bypassing any overloaded operator
 			// on POA. Without an explicit POA, the servant's inherited default is used.
-			if ((object)_poa != null)
+			if (_poa != null)
 			{
 				return _poa;
 			}

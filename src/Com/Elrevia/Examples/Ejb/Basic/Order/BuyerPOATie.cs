@@ -54,7 +54,7 @@ namespace Com.Elrevia.Examples.Ejb.Basic.Order
 		{
 			// The cast to object forces a reference comparison, bypassing any overloaded POA
 			// equality operator.
-			if ((object)_poa != null)
+			if (_poa != null)
 			{
 				return _poa;
 			}

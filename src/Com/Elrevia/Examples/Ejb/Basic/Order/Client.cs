@@ -35,8 +35,8 @@ namespace Com.Elrevia.Examples.Ejb.Basic.Order {
             // them.
             Org.Omg.CORBA.ORB orb = Org.Omg.CORBA.ORB.Init(args, props);
 
-            ((Org.Omg.CORBA_2_3.ORB)(object)orb).Register_Value_Factory(LineItemValueHelper.Id(), (Org.Omg.CORBA.Portable.ValueFactory)(object)(new LineItemValueDefaultFactory()));
-            ((Org.Omg.CORBA_2_3.ORB)(object)orb).Register_Value_Factory(OrderValueHelper.Id(), (Org.Omg.CORBA.Portable.ValueFactory)(object)(new OrderValueDefaultFactory()));
+            ((Org.Omg.CORBA_2_3.ORB)orb).Register_Value_Factory(LineItemValueHelper.Id(), new LineItemValueDefaultFactory());
+            ((Org.Omg.CORBA_2_3.ORB)orb).Register_Value_Factory(OrderValueHelper.Id(), new OrderValueDefaultFactory());
 
             try {
                 // Resolves the initial naming context first, then the "oe" subcontext, then the

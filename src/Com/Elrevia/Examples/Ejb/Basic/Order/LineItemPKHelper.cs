@@ -4,13 +4,13 @@ namespace Com.Elrevia.Examples.Ejb.Basic.Order {
     /// marshalling and construction through the registered value factory.
     /// </summary>
     public class LineItemPKHelper {
-        public static void Insert(Org.Omg.CORBA.Any a, LineItemPK t) => a.Insert_Value((object)t, Type());
+        public static void Insert(Org.Omg.CORBA.Any a, LineItemPK t) => a.Insert_Value(t, Type());
         public static LineItemPK Extract(Org.Omg.CORBA.Any a) {
             // The TypeCode is compared before extracting, so an Any holding any other type fails
             // with MARSHAL instead of yielding a wrong object.
             if (!a.Type().Equal(Type())) throw new Org.Omg.CORBA.MARSHAL();
             try {
-                return (LineItemPK)(object)a.Extract_Value();
+                return (LineItemPK)a.Extract_Value();
             }
             catch (System.InvalidCastException ex) {
                 // A cast failure is rethrown as MARSHAL so callers only need to handle CORBA
@@ -64,18 +64,18 @@ namespace Com.Elrevia.Examples.Ejb.Basic.Order {
         /// the id the server uses for this type.
         /// </summary>
         static string _id = "RMI:com.elrevia.examples.ejb.order.LineItemPK:4A23C4B55C70B3BF:DD16D6256BCB8C35";
-        public static LineItemPK Read(Org.Omg.CORBA.Portable.InputStream istream) => (LineItemPK)(object)(((Org.Omg.CORBA_2_3.Portable.InputStream)(object)istream).Read_Value(_id));
-        public static void Write(Org.Omg.CORBA.Portable.OutputStream ostream, LineItemPK value) => ((Org.Omg.CORBA_2_3.Portable.OutputStream)(object)ostream).Write_Value((object)value, _id);
+        public static LineItemPK Read(Org.Omg.CORBA.Portable.InputStream istream) => (LineItemPK)(((Org.Omg.CORBA_2_3.Portable.InputStream)istream).Read_Value(_id));
+        public static void Write(Org.Omg.CORBA.Portable.OutputStream ostream, LineItemPK value) => ((Org.Omg.CORBA_2_3.Portable.OutputStream)ostream).Write_Value(value, _id);
         public static LineItemPK Create(Org.Omg.CORBA.ORB orb) {
-            Org.Omg.CORBA.Portable.ValueFactory factory = ((Org.Omg.CORBA_2_3.ORB)(object)orb).Lookup_Value_Factory(Id());
+            Org.Omg.CORBA.Portable.ValueFactory factory = ((Org.Omg.CORBA_2_3.ORB)orb).Lookup_Value_Factory(Id());
             // BAD_INV_ORDER means no factory is registered under this id on this ORB.
             if (factory == null) throw new Org.Omg.CORBA.BAD_INV_ORDER();
-            return ((LineItemPKValueFactory)(object)factory).Create();
+            return ((LineItemPKValueFactory)factory).Create();
         }
         public static LineItemPK Create(Org.Omg.CORBA.ORB orb, int arg0) {
-            Org.Omg.CORBA.Portable.ValueFactory factory = ((Org.Omg.CORBA_2_3.ORB)(object)orb).Lookup_Value_Factory(Id());
+            Org.Omg.CORBA.Portable.ValueFactory factory = ((Org.Omg.CORBA_2_3.ORB)orb).Lookup_Value_Factory(Id());
             if (factory == null) throw new Org.Omg.CORBA.BAD_INV_ORDER();
-            return ((LineItemPKValueFactory)(object)factory).Create(arg0);
+            return ((LineItemPKValueFactory)factory).Create(arg0);
         }
     }
 } // namespace

@@ -4,12 +4,12 @@ namespace Com.Elrevia.Examples.Ejb.Basic.Order {
     /// factory that Client.Main registers.
     /// </summary>
     public class LineItemValueHelper {
-        public static void Insert(Org.Omg.CORBA.Any a, LineItemValue t) => a.Insert_Value((object)t, Type());
+        public static void Insert(Org.Omg.CORBA.Any a, LineItemValue t) => a.Insert_Value(t, Type());
         public static LineItemValue Extract(Org.Omg.CORBA.Any a) {
             // Rejects an Any whose TypeCode differs before anything is extracted.
             if (!a.Type().Equal(Type())) throw new Org.Omg.CORBA.MARSHAL();
             try {
-                return (LineItemValue)(object)a.Extract_Value();
+                return (LineItemValue)a.Extract_Value();
             }
             catch (System.InvalidCastException ex) {
                 // A cast failure is turned into MARSHAL.
@@ -69,15 +69,15 @@ namespace Com.Elrevia.Examples.Ejb.Basic.Order {
         static bool _working = false;
         public static string Id() => _id;
         static string _id = "RMI:com.elrevia.examples.ejb.order.LineItemValue:F3DD94ABE926AA28:C31646280A969D3C";
-        public static LineItemValue Read(Org.Omg.CORBA.Portable.InputStream istream) => (LineItemValue)(object)(((Org.Omg.CORBA_2_3.Portable.InputStream)(object)istream).Read_Value(_id));
-        public static void Write(Org.Omg.CORBA.Portable.OutputStream ostream, LineItemValue value) => ((Org.Omg.CORBA_2_3.Portable.OutputStream)(object)ostream).Write_Value((object)value, _id);
+        public static LineItemValue Read(Org.Omg.CORBA.Portable.InputStream istream) => (LineItemValue)(((Org.Omg.CORBA_2_3.Portable.InputStream)istream).Read_Value(_id));
+        public static void Write(Org.Omg.CORBA.Portable.OutputStream ostream, LineItemValue value) => ((Org.Omg.CORBA_2_3.Portable.OutputStream)ostream).Write_Value(value, _id);
         public static LineItemValue Create(Org.Omg.CORBA.ORB orb, int arg0, string arg1, short arg2, int arg3) {
-            Org.Omg.CORBA.Portable.ValueFactory factory = ((Org.Omg.CORBA_2_3.ORB)(object)orb).Lookup_Value_Factory(Id());
+            Org.Omg.CORBA.Portable.ValueFactory factory = ((Org.Omg.CORBA_2_3.ORB)orb).Lookup_Value_Factory(Id());
             // Throws BAD_INV_ORDER unless Client.Main has already registered
             // LineItemValueDefaultFactory on this ORB.
             if (factory == null) throw new Org.Omg.CORBA.BAD_INV_ORDER();
             // The order of the arguments here is line, item, quantity, orderNumber.
-            return ((LineItemValueValueFactory)(object)factory).Create(arg0, arg1, arg2, arg3);
+            return ((LineItemValueValueFactory)factory).Create(arg0, arg1, arg2, arg3);
         }
     }
 } // namespace

@@ -4,12 +4,12 @@ namespace Com.Elrevia.Examples.Ejb.Basic.Order {
     /// factory.
     /// </summary>
     public class OrderPKHelper {
-        public static void Insert(Org.Omg.CORBA.Any a, OrderPK t) => a.Insert_Value((object)t, Type());
+        public static void Insert(Org.Omg.CORBA.Any a, OrderPK t) => a.Insert_Value(t, Type());
         public static OrderPK Extract(Org.Omg.CORBA.Any a) {
             // A mismatched TypeCode in the Any raises MARSHAL before extraction is tried.
             if (!a.Type().Equal(Type())) throw new Org.Omg.CORBA.MARSHAL();
             try {
-                return (OrderPK)(object)a.Extract_Value();
+                return (OrderPK)a.Extract_Value();
             }
             catch (System.InvalidCastException ex) {
                 throw new Org.Omg.CORBA.MARSHAL(ex.Message);
@@ -55,19 +55,19 @@ namespace Com.Elrevia.Examples.Ejb.Basic.Order {
         static bool _working = false;
         public static string Id() => _id;
         static string _id = "RMI:com.elrevia.examples.ejb.order.OrderPK:7DF1F16BE9FA916F:529B7A1ACBDD1311";
-        public static OrderPK Read(Org.Omg.CORBA.Portable.InputStream istream) => (OrderPK)(object)(((Org.Omg.CORBA_2_3.Portable.InputStream)(object)istream).Read_Value(_id));
-        public static void Write(Org.Omg.CORBA.Portable.OutputStream ostream, OrderPK value) => ((Org.Omg.CORBA_2_3.Portable.OutputStream)(object)ostream).Write_Value((object)value, _id);
+        public static OrderPK Read(Org.Omg.CORBA.Portable.InputStream istream) => (OrderPK)(((Org.Omg.CORBA_2_3.Portable.InputStream)istream).Read_Value(_id));
+        public static void Write(Org.Omg.CORBA.Portable.OutputStream ostream, OrderPK value) => ((Org.Omg.CORBA_2_3.Portable.OutputStream)ostream).Write_Value(value, _id);
         public static OrderPK Create(Org.Omg.CORBA.ORB orb) {
-            Org.Omg.CORBA.Portable.ValueFactory factory = ((Org.Omg.CORBA_2_3.ORB)(object)orb).Lookup_Value_Factory(Id());
+            Org.Omg.CORBA.Portable.ValueFactory factory = ((Org.Omg.CORBA_2_3.ORB)orb).Lookup_Value_Factory(Id());
             // Client.Main registers no factory for this id, so on that ORB this throws
             // BAD_INV_ORDER.
             if (factory == null) throw new Org.Omg.CORBA.BAD_INV_ORDER();
-            return ((OrderPKValueFactory)(object)factory).Create();
+            return ((OrderPKValueFactory)factory).Create();
         }
         public static OrderPK Create(Org.Omg.CORBA.ORB orb, int arg0) {
-            Org.Omg.CORBA.Portable.ValueFactory factory = ((Org.Omg.CORBA_2_3.ORB)(object)orb).Lookup_Value_Factory(Id());
+            Org.Omg.CORBA.Portable.ValueFactory factory = ((Org.Omg.CORBA_2_3.ORB)orb).Lookup_Value_Factory(Id());
             if (factory == null) throw new Org.Omg.CORBA.BAD_INV_ORDER();
-            return ((OrderPKValueFactory)(object)factory).Create(arg0);
+            return ((OrderPKValueFactory)factory).Create(arg0);
         }
     }
 } // namespace

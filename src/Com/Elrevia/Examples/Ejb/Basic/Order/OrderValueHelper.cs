@@ -4,12 +4,12 @@ namespace Com.Elrevia.Examples.Ejb.Basic.Order {
     /// registered factory.
     /// </summary>
     public class OrderValueHelper {
-        public static void Insert(Org.Omg.CORBA.Any a, OrderValue t) => a.Insert_Value((object)t, Type());
+        public static void Insert(Org.Omg.CORBA.Any a, OrderValue t) => a.Insert_Value(t, Type());
         public static OrderValue Extract(Org.Omg.CORBA.Any a) {
             // Extraction is allowed only when the TypeCode in the Any equals this one.
             if (!a.Type().Equal(Type())) throw new Org.Omg.CORBA.MARSHAL();
             try {
-                return (OrderValue)(object)a.Extract_Value();
+                return (OrderValue)a.Extract_Value();
             }
             catch (System.InvalidCastException ex) {
                 // A cast failure becomes MARSHAL.
@@ -73,13 +73,13 @@ namespace Com.Elrevia.Examples.Ejb.Basic.Order {
         static bool _working = false;
         public static string Id() => _id;
         static string _id = "RMI:com.elrevia.examples.ejb.order.OrderValue:8AA131A88FB20EAE:E91B7BA549D69984";
-        public static OrderValue Read(Org.Omg.CORBA.Portable.InputStream istream) => (OrderValue)(object)(((Org.Omg.CORBA_2_3.Portable.InputStream)(object)istream).Read_Value(_id));
-        public static void Write(Org.Omg.CORBA.Portable.OutputStream ostream, OrderValue value) => ((Org.Omg.CORBA_2_3.Portable.OutputStream)(object)ostream).Write_Value((object)value, _id);
+        public static OrderValue Read(Org.Omg.CORBA.Portable.InputStream istream) => (OrderValue)(((Org.Omg.CORBA_2_3.Portable.InputStream)istream).Read_Value(_id));
+        public static void Write(Org.Omg.CORBA.Portable.OutputStream ostream, OrderValue value) => ((Org.Omg.CORBA_2_3.Portable.OutputStream)ostream).Write_Value(value, _id);
         public static OrderValue Create(Org.Omg.CORBA.ORB orb, int arg0, string arg1, string arg2, string arg3, J2ee.Java.Util.Collection arg4) {
-            Org.Omg.CORBA.Portable.ValueFactory factory = ((Org.Omg.CORBA_2_3.ORB)(object)orb).Lookup_Value_Factory(Id());
+            Org.Omg.CORBA.Portable.ValueFactory factory = ((Org.Omg.CORBA_2_3.ORB)orb).Lookup_Value_Factory(Id());
             // BAD_INV_ORDER means OrderValueDefaultFactory was not registered on this ORB.
             if (factory == null) throw new Org.Omg.CORBA.BAD_INV_ORDER();
-            return ((OrderValueValueFactory)(object)factory).Create(arg0, arg1, arg2, arg3, arg4);
+            return ((OrderValueValueFactory)factory).Create(arg0, arg1, arg2, arg3, arg4);
         }
     }
 } // namespace
