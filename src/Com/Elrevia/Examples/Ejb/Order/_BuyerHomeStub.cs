@@ -31,8 +31,8 @@ namespace Com.Elrevia.Examples.Ejb.Order {
                         // an exception.
                         Org.Omg.CORBA.Portable.OutputStream _output = _Request("create", true);
                         _input = _Invoke(_output);
-                        Buyer _resul = BuyerHelper.Read(_input);
-                        return _resul;
+                        Buyer _result = BuyerHelper.Read(_input);
+                        return _result;
                     }
                     catch (Org.Omg.CORBA.Portable.RemarshalException) {
                         // A RemarshalException means the request has to be sent again, possibly to
@@ -124,8 +124,8 @@ namespace Com.Elrevia.Examples.Ejb.Order {
                             // Attribute reads go out as "_get_" operations.
                             Org.Omg.CORBA.Portable.OutputStream _output = _Request("_get_EJBMetaData", true);
                             _input = _Invoke(_output);
-                            J2ee.Javax.Ejb.EJBMetaData _resul = J2ee.Javax.Ejb.EJBMetaDataHelper.Read(_input);
-                            return _resul;
+                            J2ee.Javax.Ejb.EJBMetaData _result = J2ee.Javax.Ejb.EJBMetaDataHelper.Read(_input);
+                            return _result;
                         }
                         catch (Org.Omg.CORBA.Portable.RemarshalException) {
                             continue;
@@ -206,8 +206,8 @@ namespace Com.Elrevia.Examples.Ejb.Order {
                         try {
                             Org.Omg.CORBA.Portable.OutputStream _output = _Request("_get_homeHandle", true);
                             _input = _Invoke(_output);
-                            J2ee.Javax.Ejb.HomeHandle _resul = J2ee.Javax.Ejb.HomeHandleHelper.Read(_input);
-                            return _resul;
+                            J2ee.Javax.Ejb.HomeHandle _result = J2ee.Javax.Ejb.HomeHandleHelper.Read(_input);
+                            return _result;
                         }
                         catch (Org.Omg.CORBA.Portable.RemarshalException) {
                             continue;

@@ -41,14 +41,14 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 					// remote path and the in-process path.
 					if (!base._Is_Local ())
 					{
-						Org.Omg.CORBA.Portable.InputStream _in_Renamed = null;
+						Org.Omg.CORBA.Portable.InputStream _in = null;
 						try
 						{
 							// The flag asks for a reply. The operation name must match the
 							// server's IDL name exactly.
 							Org.Omg.CORBA.Portable.OutputStream _out = base._Request ("_get_balance", true);
-							_in_Renamed = base._Invoke (_out);
-							double __result = _in_Renamed.Read_Double ();
+							_in = base._Invoke (_out);
+							double __result = _in.Read_Double ();
 							return __result;
 						}
 						catch (Org.Omg.CORBA.Portable.RemarshalException)
@@ -64,7 +64,7 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 						{
 							// Hands the reply stream back to the ORB on every exit, including a
 							// retry. The stream is still null if the invoke threw.
-							_ReleaseReply (_in_Renamed);
+							_ReleaseReply (_in);
 						}
 					}
 					else
@@ -103,11 +103,11 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 			{
 				if (!base._Is_Local ())
 				{
-					Org.Omg.CORBA.Portable.InputStream _in_Renamed = null;
+					Org.Omg.CORBA.Portable.InputStream _in = null;
 					try
 					{
 						Org.Omg.CORBA.Portable.OutputStream _out = base._Request ("remove", true);
-						_in_Renamed = base._Invoke (_out);
+						_in = base._Invoke (_out);
                         
 						return ;
 					}
@@ -124,7 +124,7 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 					}
 					finally
 					{
-						_ReleaseReply (_in_Renamed);
+						_ReleaseReply (_in);
 					}
 				}
 				else
@@ -161,12 +161,12 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 				{
 					if (!base._Is_Local ())
 					{
-						Org.Omg.CORBA.Portable.InputStream _in_Renamed = null;
+						Org.Omg.CORBA.Portable.InputStream _in = null;
 						try
 						{
 							Org.Omg.CORBA.Portable.OutputStream _out = base._Request ("_get_primaryKey", true);
-							_in_Renamed = base._Invoke (_out);
-							Org.Omg.CORBA.Any __result = J2ee.Java.Lang.ObjectHelper.Read(_in_Renamed);
+							_in = base._Invoke (_out);
+							Org.Omg.CORBA.Any __result = J2ee.Java.Lang.ObjectHelper.Read(_in);
 							return __result;
 						}
 						catch (Org.Omg.CORBA.Portable.RemarshalException)
@@ -178,7 +178,7 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 						}
 						finally
 						{
-							_ReleaseReply (_in_Renamed);
+							_ReleaseReply (_in);
 						}
 					}
 					else
@@ -209,12 +209,12 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 				{
 					if (!base._Is_Local ())
 					{
-						Org.Omg.CORBA.Portable.InputStream _in_Renamed = null;
+						Org.Omg.CORBA.Portable.InputStream _in = null;
 						try
 						{
 							Org.Omg.CORBA.Portable.OutputStream _out = base._Request ("_get_EJBHome", true);
-							_in_Renamed = base._Invoke (_out);
-							J2ee.Javax.Ejb.EJBHome __result = J2ee.Javax.Ejb.EJBHomeHelper.Read (_in_Renamed);
+							_in = base._Invoke (_out);
+							J2ee.Javax.Ejb.EJBHome __result = J2ee.Javax.Ejb.EJBHomeHelper.Read (_in);
 							return __result;
 						}
 						catch (Org.Omg.CORBA.Portable.RemarshalException)
@@ -226,7 +226,7 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 						}
 						finally
 						{
-							_ReleaseReply (_in_Renamed);
+							_ReleaseReply (_in);
 						}
 					}
 					else
@@ -259,13 +259,13 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 			{
 				if (!base._Is_Local ())
 				{
-					Org.Omg.CORBA.Portable.InputStream _in_Renamed = null;
+					Org.Omg.CORBA.Portable.InputStream _in = null;
 					try
 					{
 						Org.Omg.CORBA.Portable.OutputStream _out = base._Request ("isIdentical", true);
 						EJBObjectHelper.Write (_out, arg0);
-						_in_Renamed = base._Invoke (_out);
-						bool __result = _in_Renamed.Read_Boolean ();
+						_in = base._Invoke (_out);
+						bool __result = _in.Read_Boolean ();
 						return __result;
 					}
 					catch (Org.Omg.CORBA.Portable.RemarshalException)
@@ -277,7 +277,7 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 					}
 					finally
 					{
-						_ReleaseReply (_in_Renamed);
+						_ReleaseReply (_in);
 					}
 				}
 				else
@@ -307,12 +307,12 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 				{
 					if (!base._Is_Local ())
 					{
-						Org.Omg.CORBA.Portable.InputStream _in_Renamed = null;
+						Org.Omg.CORBA.Portable.InputStream _in = null;
 						try
 						{
 							Org.Omg.CORBA.Portable.OutputStream _out = base._Request ("_get_handle", true);
-							_in_Renamed = base._Invoke (_out);
-							J2ee.Javax.Ejb.Handle __result = J2ee.Javax.Ejb.HandleHelper.Read (_in_Renamed);
+							_in = base._Invoke (_out);
+							J2ee.Javax.Ejb.Handle __result = J2ee.Javax.Ejb.HandleHelper.Read (_in);
 							return __result;
 						}
 						catch (Org.Omg.CORBA.Portable.RemarshalException)
@@ -324,7 +324,7 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 						}
 						finally
 						{
-							_ReleaseReply (_in_Renamed);
+							_ReleaseReply (_in);
 						}
 					}
 					else

@@ -33,14 +33,14 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 			{
 				if (!base._Is_Local ())
 				{
-					Org.Omg.CORBA.Portable.InputStream _in_Renamed = null;
+					Org.Omg.CORBA.Portable.InputStream _in = null;
 					try
 					{
 						Org.Omg.CORBA.Portable.OutputStream _out = base._Request ("findByPrimaryKey", true);
 						// The key is written as a boxed wide-string value, not as a plain string.
 						Org.Omg.CORBA.WStringValueHelper.Write (_out, arg0);
-						_in_Renamed = base._Invoke (_out);
-						CustomerRefresh __result = CustomerRefreshHelper.Read (_in_Renamed);
+						_in = base._Invoke (_out);
+						CustomerRefresh __result = CustomerRefreshHelper.Read (_in);
 						return __result;
 					}
 					catch (Org.Omg.CORBA.Portable.RemarshalException)
@@ -58,7 +58,7 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 					{
 						// Releases the reply on every exit. The stream is null when the invoke
 						// itself threw.
-						_ReleaseReply (_in_Renamed);
+						_ReleaseReply (_in);
 					}
 				}
 				else
@@ -93,14 +93,14 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 			{
 				if (!base._Is_Local ())
 				{
-					Org.Omg.CORBA.Portable.InputStream _in_Renamed = null;
+					Org.Omg.CORBA.Portable.InputStream _in = null;
 					try
 					{
 						// The two Remove overloads differ only in this name, so it must match the
 						// server's mangled name exactly.
 						Org.Omg.CORBA.Portable.OutputStream _out = base._Request ("remove__java_lang_Object", true);
 						J2ee.Java.Lang.ObjectHelper.Write (_out, arg0);
-						_in_Renamed = base._Invoke (_out);
+						_in = base._Invoke (_out);
 						return ;
 					}
 					catch (Org.Omg.CORBA.Portable.RemarshalException)
@@ -114,7 +114,7 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 					}
 					finally
 					{
-						_ReleaseReply (_in_Renamed);
+						_ReleaseReply (_in);
 					}
 				}
 				else
@@ -149,12 +149,12 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 				{
 					if (!base._Is_Local ())
 					{
-						Org.Omg.CORBA.Portable.InputStream _in_Renamed = null;
+						Org.Omg.CORBA.Portable.InputStream _in = null;
 						try
 						{
 							Org.Omg.CORBA.Portable.OutputStream _out = base._Request ("_get_EJBMetaData", true);
-							_in_Renamed = base._Invoke (_out);
-							J2ee.Javax.Ejb.EJBMetaData __result = J2ee.Javax.Ejb.EJBMetaDataHelper.Read (_in_Renamed);
+							_in = base._Invoke (_out);
+							J2ee.Javax.Ejb.EJBMetaData __result = J2ee.Javax.Ejb.EJBMetaDataHelper.Read (_in);
 							return __result;
 						}
 						catch (Org.Omg.CORBA.Portable.RemarshalException)
@@ -166,7 +166,7 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 						}
 						finally
 						{
-							_ReleaseReply (_in_Renamed);
+							_ReleaseReply (_in);
 						}
 					}
 					else
@@ -199,12 +199,12 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 			{
 				if (!base._Is_Local ())
 				{
-					Org.Omg.CORBA.Portable.InputStream _in_Renamed = null;
+					Org.Omg.CORBA.Portable.InputStream _in = null;
 					try
 					{
 						Org.Omg.CORBA.Portable.OutputStream _out = base._Request ("remove__javax_ejb_Handle", true);
 						HandleHelper.Write(_out, arg0);
-						_in_Renamed = base._Invoke (_out);
+						_in = base._Invoke (_out);
 						return ;
 					}
 					catch (Org.Omg.CORBA.Portable.RemarshalException)
@@ -220,7 +220,7 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 					}
 					finally
 					{
-						_ReleaseReply (_in_Renamed);
+						_ReleaseReply (_in);
 					}
 				}
 				else
@@ -254,12 +254,12 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 				{
 					if (!base._Is_Local ())
 					{
-						Org.Omg.CORBA.Portable.InputStream _in_Renamed = null;
+						Org.Omg.CORBA.Portable.InputStream _in = null;
 						try
 						{
 							Org.Omg.CORBA.Portable.OutputStream _out = base._Request ("_get_homeHandle", true);
-							_in_Renamed = base._Invoke (_out);
-							J2ee.Javax.Ejb.HomeHandle __result = J2ee.Javax.Ejb.HomeHandleHelper.Read (_in_Renamed);
+							_in = base._Invoke (_out);
+							J2ee.Javax.Ejb.HomeHandle __result = J2ee.Javax.Ejb.HomeHandleHelper.Read (_in);
 							return __result;
 						}
 						catch (Org.Omg.CORBA.Portable.RemarshalException)
@@ -271,7 +271,7 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 						}
 						finally
 						{
-							_ReleaseReply (_in_Renamed);
+							_ReleaseReply (_in);
 						}
 					}
 					else

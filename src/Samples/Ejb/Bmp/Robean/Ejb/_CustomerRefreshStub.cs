@@ -38,15 +38,15 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 					// Checked again on every pass, so a retry can change between remote and local.
 					if (!base._Is_Local ())
 					{
-						Org.Omg.CORBA.Portable.InputStream _in_Renamed = null;
+						Org.Omg.CORBA.Portable.InputStream _in = null;
 						try
 						{
 							Org.Omg.CORBA.Portable.OutputStream _out = base._Request ("_get_balance", true);
 							
-							_in_Renamed = base._Invoke (_out);
+							_in = base._Invoke (_out);
 							
 							// The reply carries a single IDL double.
-							double __result = _in_Renamed.Read_Double ();							
+							double __result = _in.Read_Double ();							
 							return __result;
 						}
 						catch (Org.Omg.CORBA.Portable.RemarshalException)
@@ -62,7 +62,7 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 						{
 							// Returns the reply to the ORB on success, on retry and on failure. It
 							// is null if the invoke did not complete.
-							_ReleaseReply (_in_Renamed);
+							_ReleaseReply (_in);
 						}
 					}
 					else
@@ -99,11 +99,11 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 			{
 				if (!base._Is_Local ())
 				{
-					Org.Omg.CORBA.Portable.InputStream _in_Renamed = null;
+					Org.Omg.CORBA.Portable.InputStream _in = null;
 					try
 					{
 						Org.Omg.CORBA.Portable.OutputStream _out = base._Request ("remove", true);
-						_in_Renamed = base._Invoke (_out);
+						_in = base._Invoke (_out);
 						return ;
 					}
 					catch (Org.Omg.CORBA.Portable.RemarshalException)
@@ -119,7 +119,7 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 					}
 					finally
 					{
-						_ReleaseReply (_in_Renamed);
+						_ReleaseReply (_in);
 					}
 				}
 				else
@@ -154,12 +154,12 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 				{
 					if (!base._Is_Local ())
 					{
-						Org.Omg.CORBA.Portable.InputStream _in_Renamed = null;
+						Org.Omg.CORBA.Portable.InputStream _in = null;
 						try
 						{
 							Org.Omg.CORBA.Portable.OutputStream _out = base._Request ("_get_primaryKey", true);
-							_in_Renamed = base._Invoke (_out);
-							Org.Omg.CORBA.Any __result = J2ee.Java.Lang.ObjectHelper.Read (_in_Renamed);
+							_in = base._Invoke (_out);
+							Org.Omg.CORBA.Any __result = J2ee.Java.Lang.ObjectHelper.Read (_in);
 							return __result;
 						}
 						catch (Org.Omg.CORBA.Portable.RemarshalException)
@@ -171,7 +171,7 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 						}
 						finally
 						{
-							_ReleaseReply (_in_Renamed);
+							_ReleaseReply (_in);
 						}
 					}
 					else
@@ -205,12 +205,12 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 				{
 					if (!base._Is_Local ())
 					{
-						Org.Omg.CORBA.Portable.InputStream _in_Renamed = null;
+						Org.Omg.CORBA.Portable.InputStream _in = null;
 						try
 						{
 							Org.Omg.CORBA.Portable.OutputStream _out = base._Request ("_get_EJBHome", true);
-							_in_Renamed = base._Invoke (_out);
-							J2ee.Javax.Ejb.EJBHome __result = J2ee.Javax.Ejb.EJBHomeHelper.Read (_in_Renamed);
+							_in = base._Invoke (_out);
+							J2ee.Javax.Ejb.EJBHome __result = J2ee.Javax.Ejb.EJBHomeHelper.Read (_in);
 							return __result;
 						}
 						catch (Org.Omg.CORBA.Portable.RemarshalException)
@@ -222,7 +222,7 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 						}
 						finally
 						{
-							_ReleaseReply (_in_Renamed);
+							_ReleaseReply (_in);
 						}
 					}
 					else
@@ -255,13 +255,13 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 			{
 				if (!base._Is_Local ())
 				{
-					Org.Omg.CORBA.Portable.InputStream _in_Renamed = null;
+					Org.Omg.CORBA.Portable.InputStream _in = null;
 					try
 					{
 						Org.Omg.CORBA.Portable.OutputStream _out = base._Request ("isIdentical", true);
 						EJBObjectHelper.Write (_out, arg0);
-						_in_Renamed = base._Invoke (_out);
-						bool __result = _in_Renamed.Read_Boolean ();
+						_in = base._Invoke (_out);
+						bool __result = _in.Read_Boolean ();
 						return __result;
 					}
 					catch (Org.Omg.CORBA.Portable.RemarshalException)
@@ -273,7 +273,7 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 					}
 					finally
 					{
-						_ReleaseReply (_in_Renamed);
+						_ReleaseReply (_in);
 					}
 				}
 				else
@@ -307,12 +307,12 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 				{
 					if (!base._Is_Local ())
 					{
-						Org.Omg.CORBA.Portable.InputStream _in_Renamed = null;
+						Org.Omg.CORBA.Portable.InputStream _in = null;
 						try
 						{
 							Org.Omg.CORBA.Portable.OutputStream _out = base._Request ("_get_handle", true);
-							_in_Renamed = base._Invoke (_out);
-							J2ee.Javax.Ejb.Handle __result = J2ee.Javax.Ejb.HandleHelper.Read (_in_Renamed);
+							_in = base._Invoke (_out);
+							J2ee.Javax.Ejb.Handle __result = J2ee.Javax.Ejb.HandleHelper.Read (_in);
 							return __result;
 						}
 						catch (Org.Omg.CORBA.Portable.RemarshalException)
@@ -324,7 +324,7 @@ namespace Samples.Ejb.Bmp.Robean.Ejb
 						}
 						finally
 						{
-							_ReleaseReply (_in_Renamed);
+							_ReleaseReply (_in);
 						}
 					}
 					else

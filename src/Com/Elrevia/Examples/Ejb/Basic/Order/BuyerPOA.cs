@@ -265,8 +265,8 @@ namespace Com.Elrevia.Examples.Ejb.Basic.Order
 		private Org.Omg.CORBA.Portable.OutputStream _invoke_createLineItem(Org.Omg.CORBA.Portable.InputStream _is, Org.Omg.CORBA.Portable.ResponseHandler handler)
 		{
          Org.Omg.CORBA.Portable.OutputStream _out;
-			LineItemValue valuevalue = LineItemValueHelper.Read(_is);
-			CreateLineItem(valuevalue);
+			LineItemValue value = LineItemValueHelper.Read(_is);
+			CreateLineItem(value);
 			_out = handler.CreateReply();
 			return _out;
 		}
